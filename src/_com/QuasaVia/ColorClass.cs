@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using VGCore;
 using QuasaVia;
 
-using Color = QuasaVia.Color;
 
 [TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [Guid("71620008-E2D3-6894-439C-2598D1947150")]

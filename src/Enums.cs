@@ -1,0 +1,109 @@
+namespace VGCore
+{
+    public enum cdrAddinFilter
+    {
+        cdrAddinFilterNewDocument = 1,
+        cdrAddinFilterShapeCreated = 2,
+        cdrAddinFilterExecute = 4
+    }
+
+    public enum cdrColorType
+    {
+        cdrColorRGB = 1,
+        cdrColorCMYK = 2,
+        cdrColorCMY = 3,
+        cdrColorGray = 4
+    }
+
+    public enum cdrFlipAxes
+    {
+        cdrFlipHorizontal = 1,
+        cdrFlipVertical = 2,
+        cdrFlipBoth = 3
+    }
+
+    public enum cdrGuideType { }
+
+    public enum cdrObjectSnapPointType { }
+
+    public enum cdrPaletteID { }
+
+    public enum cdrPaletteType { }
+
+    public enum cdrPaletteVersion
+    {
+        cdrPaletteVersion12 = 12
+    }
+
+    public enum cdrPointType
+    {
+        cdrUserSnapPoint = 1
+    }
+
+    public enum cdrReferencePoint
+    {
+        cdrTopLeft = 1,
+        cdrCenter = 5,
+        cdrBottomRight = 9
+    }
+
+    public enum cdrShapeType
+    {
+        cdrNoShape = 0
+    }
+
+    public enum cdrTriState
+    {
+        cdrUndefined = -2
+    }
+
+    public enum cdrUnit { }
+
+    public enum clrColorModel
+    {
+        clrColorModelRGB = 1,
+        clrColorModelCMYK = 2,
+        clrColorModelGray = 3
+    }
+
+    public enum clrDeviceType
+    {
+        clrDeviceDisplay = 0,
+        clrDeviceOutput = 1,
+        clrDeviceInput = 3,
+        clrDeviceColorSpace = 4
+    }
+
+    public enum clrRenderingIntent
+    {
+        clrRenderRelative = 3
+    }
+}
+
+namespace QuasaVia
+{
+    public enum cdrFlipAxes { }
+
+    public enum cdrObjectSnapPointType { }
+
+    public enum cdrPaletteID { }
+
+    public enum cdrPaletteVersion
+    {
+        cdrPaletteVersion12 = 12
+    }
+
+    public enum cdrPointType { }
+
+    public enum cdrReferencePoint { }
+
+    public enum cdrShapeType
+    {
+        cdrNoShape = 0
+    }
+
+    public enum cdrTriState
+    {
+        cdrUndefined = -2
+    }
+}
