@@ -1,0 +1,54 @@
+using System;
+using QuasaVia;
+using VGCore;
+using Xunit;
+
+namespace Interop.QuasaVia.Tests
+{
+    [Collection("host")]
+    public class ColorTests
+    {
+        [Fact]
+        public void Colour_is_assigned_converted_copied_compared_named_and_written_as_a_string()
+        {
+            var color = new ColorClass();
+            IVGColor vg = color;
+            color.RGBAssign(255, 0, 0);
+            Assert.Equal(cdrColorType.cdrColorRGB, vg.Type);
+            Assert.Equal(255, vg.RGBRed);
+
+            color.ConvertToCMYK();
+            Assert.Equal(cdrColorType.cdrColorCMYK, vg.Type);
+            Assert.Equal(new[] { 0, 100, 100, 0 }, new[] { vg.CMYKCyan, vg.CMYKMagenta, vg.CMYKYellow, vg.CMYKBlack });
+
+            var copy = color.GetCopy();
+            Assert.True(color.IsSame(copy));
+            copy.CMYKAssign(0, 100, 100, 1);
+            Assert.False(color.IsSame(copy));
+
+            color.SetName("Signal röd");
+            Assert.Equal("Signal röd", vg.get_Name());
+
+            var read = new ColorClass();
+            Assert.True(read.StringAssign(color.ToString()));
+            Assert.True(read.IsSame((Color)color));
+        }
+
+        [Fact]
+        public void Coclass_interface_creates_a_ColorClass_that_reaches_the_application()
+        {
+            Color color = new Color();
+            Assert.IsType<ColorClass>(color);
+            color.GrayAssign(128);
+            Assert.Equal(128, ((IVGColor)color).RGBGreen);
+        }
+
+        [Fact]
+        public void A_call_that_the_application_fails_surfaces_as_an_exception()
+        {
+            var color = new ColorClass();
+            Assert.False(color.StringAssign("Pantone 1 2 3"));
+            Assert.Throws<NotImplementedException>(() => color.HSBAssign(0, 0, 0));
+        }
+    }
+}
