@@ -48,17 +48,4 @@ namespace QuasaVia.Host
             return application;
         }
     }
-
-    /// <summary>The application object: what it owns, and the object that `new XClass()` hands out.</summary>
-    public class Application
-    {
-        public object Create(Type coclass)
-        {
-            switch (coclass.Name)
-            {
-                case nameof(ColorClass): return new ColorObject();
-                default: throw new NotImplementedException(coclass.Name);
-            }
-        }
-    }
 }

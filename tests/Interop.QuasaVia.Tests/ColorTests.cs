@@ -1,9 +1,8 @@
 using System;
-using QuasaVia;
 using VGCore;
 using Xunit;
 
-namespace Interop.QuasaVia.Tests
+namespace QuasaVia.Tests
 {
     [Collection("host")]
     public class ColorTests

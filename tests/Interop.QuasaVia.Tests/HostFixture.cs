@@ -1,7 +1,7 @@
 using QuasaVia.Host;
 using Xunit;
 
-namespace Interop.QuasaVia.Tests
+namespace QuasaVia.Tests
 {
     /// <summary>Starts the stand-in application once; every test class that uses it joins this collection.</summary>
     public class HostFixture

@@ -1,0 +1,36 @@
+// Stand-in for the QuasaVia drawing application's own state: the one application object, what it
+// owns, and which of its objects `new XClass()` hands out (the host's class factories ask Create).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace QuasaVia.Host
+{
+    public class Application
+    {
+        public PaletteObject Palette { get; } = new PaletteObject();
+        public ColorProfilesObject ColorProfiles { get; } = new ColorProfilesObject();
+        public ComponentsObject Components { get; } = new ComponentsObject();
+
+        /// <summary>A coclass that the application owns hands out the application's object (of a
+        /// collection's items, the last); a value coclass hands out a new one.</summary>
+        public object Create(Type coclass)
+        {
+            switch (coclass.Name)
+            {
+                case nameof(ColorClass): return new ColorObject();
+                case nameof(PaletteClass): return Palette;
+                case nameof(ColorsClass): return Palette.Colors();
+                case nameof(ColorProfilesClass): return ColorProfiles;
+                case nameof(ColorProfileClass): return ColorProfiles.Items.Single(profile => profile.Selected);
+                case nameof(ComponentsClass): return Components;
+                case nameof(ComponentClass): return Components.Items.Last();
+                default: throw new NotImplementedException(coclass.Name);
+            }
+        }
+
+        /// <summary>The item of a collection by its 1-based index or by its name, as COM collections take them.</summary>
+        internal static T Item<T>(IList<T> items, object indexOrName, Func<T, string> name) =>
+            indexOrName is string text ? items.First(item => name(item) == text) : items[Convert.ToInt32(indexOrName) - 1];
+    }
+}

@@ -1,0 +1,102 @@
+// Stand-in for the drawing application's colour profiles: a profile is installed from an ICC file,
+// whose header gives its device class (bytes 12 to 15) and colour space (bytes 16 to 19).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using VGCore;
+
+namespace QuasaVia.Host
+{
+    public class ColorProfilesObject : ColorProfiles, IVGColorProfiles
+    {
+        static readonly Dictionary<string, VGCore.clrDeviceType> DeviceClasses = new Dictionary<string, VGCore.clrDeviceType>
+        {
+            ["mntr"] = VGCore.clrDeviceType.clrDeviceDisplay, ["prtr"] = VGCore.clrDeviceType.clrDeviceOutput,
+            ["scnr"] = VGCore.clrDeviceType.clrDeviceInput, ["spac"] = VGCore.clrDeviceType.clrDeviceColorSpace,
+        };
+        static readonly Dictionary<string, clrColorModel> ColorSpaces = new Dictionary<string, clrColorModel>
+        {
+            ["RGB "] = clrColorModel.clrColorModelRGB, ["CMYK"] = clrColorModel.clrColorModelCMYK, ["GRAY"] = clrColorModel.clrColorModelGray,
+        };
+
+        internal readonly List<ColorProfileObject> Items = new List<ColorProfileObject>();
+
+        /// <summary>The application's generic profile, which the application's setup chooses.</summary>
+        public IVGColorProfile GenericProfile { get; set; }
+        public IVGColorProfile this[object IndexOrName] => Application.Item(Items, IndexOrName, profile => profile.Name);
+        public int Count => Items.Count;
+
+        public bool Install(string FileName)
+        {
+            var header = new byte[20];
+            using (var file = File.OpenRead(FileName))
+                if (file.Read(header, 0, header.Length) < header.Length)
+                    return false;
+            if (!DeviceClasses.TryGetValue(Encoding.ASCII.GetString(header, 12, 4), out var deviceType)
+                || !ColorSpaces.TryGetValue(Encoding.ASCII.GetString(header, 16, 4), out var colorModel))
+                return false;
+            Items.Add(new ColorProfileObject(this, FileName, deviceType, colorModel));
+            return true;
+        }
+
+        public bool SelectByName(string Name)
+        {
+            var profile = Items.Find(item => item.Name == Name);
+            profile?.Select();
+            return profile != null;
+        }
+
+        public IEnumerator GetEnumerator() => throw new NotImplementedException();
+        public VGCore.clrDeviceType DeviceType => throw new NotImplementedException();
+    }
+
+    public class ColorProfileObject : ColorProfile, IVGColorProfile
+    {
+        readonly ColorProfilesObject profiles;
+
+        public ColorProfileObject(ColorProfilesObject profiles, string fileName, VGCore.clrDeviceType deviceType, clrColorModel colorModel)
+        {
+            this.profiles = profiles;
+            FileName = fileName;
+            DeviceType = deviceType;
+            ColorModel = colorModel;
+        }
+
+        public string Name => Path.GetFileNameWithoutExtension(FileName);
+        public string FileName { get; }
+        public VGCore.clrDeviceType DeviceType { get; }
+        public clrColorModel ColorModel { get; }
+        public bool Selected { get; private set; }
+
+        public void Select()
+        {
+            profiles.Items.ForEach(item => item.Selected = item == this);
+        }
+
+        public ColorContext CreateColorContext(clrRenderingIntent RenderingIntent) => new ColorContextObject(this, (VGCore.clrRenderingIntent)RenderingIntent);
+        public IVGColorContext CreateColorContext(VGCore.clrRenderingIntent RenderingIntent) => new ColorContextObject(this, RenderingIntent);
+        public bool IsSame(ColorProfile ColorProfile) => IsSame((IVGColorProfile)ColorProfile);
+        public bool IsSame(IVGColorProfile ColorProfile) => ColorProfile.FileName == FileName;
+
+        public string get_Id() => throw new NotImplementedException();
+        public string Manufacturer => throw new NotImplementedException();
+        public string DeviceModel => throw new NotImplementedException();
+        public bool Generic => throw new NotImplementedException();
+        public bool Installed => throw new NotImplementedException();
+    }
+
+    /// <summary>A colour context: a profile and a rendering intent.</summary>
+    public class ColorContextObject : ColorContext, IVGColorContext
+    {
+        public ColorContextObject(ColorProfileObject profile, VGCore.clrRenderingIntent renderingIntent)
+        {
+            Profile = profile;
+            RenderingIntent = renderingIntent;
+        }
+
+        public ColorProfileObject Profile { get; }
+        public VGCore.clrRenderingIntent RenderingIntent { get; }
+    }
+}

@@ -1,0 +1,66 @@
+// Stand-in for the drawing application's palette: the colours that the caller added, kept as copies,
+// with 1-based indexes as COM collections have them.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using VGCore;
+
+namespace QuasaVia.Host
+{
+    public class PaletteObject : Palette, IVGPalette
+    {
+        internal readonly List<ColorObject> Items = new List<ColorObject>();
+
+        public string Name { get; set; } = "";
+        public int ColorCount => Items.Count;
+        public Colors Colors() => new ColorsObject(this);
+        IVGColors IVGPalette.Colors() => new ColorsObject(this);
+        public IVGColor get_Color(int Index) => Items[Index - 1];
+        public void AddColor(Color Color) => AddColor((IVGColor)Color);
+        public void AddColor(IVGColor Color) => Items.Add((ColorObject)Color.GetCopy());
+        public void InsertColor(int Index, Color Color) => InsertColor(Index, (IVGColor)Color);
+        public void InsertColor(int Index, IVGColor Color) => Items.Insert(Index - 1, (ColorObject)Color.GetCopy());
+        public void RemoveColor(int Index) => Items.RemoveAt(Index - 1);
+        public int GetIndexOfColor(Color Color) => GetIndexOfColor((IVGColor)Color);
+        public int GetIndexOfColor(IVGColor Color) => Items.FindIndex(item => item.IsSame(Color)) + 1;
+        public int FindColor(string Name) => Items.FindIndex(item => item.get_Name() == Name) + 1;
+
+        public void Close() => throw new NotImplementedException();
+        public void Save() => throw new NotImplementedException();
+        public int MatchColor(Color Color) => throw new NotImplementedException();
+        public void SaveAs(string FileName, string Name, cdrPaletteVersion Version) => throw new NotImplementedException();
+        public void Open() => throw new NotImplementedException();
+        public void MakeDefault() => throw new NotImplementedException();
+        public bool Delete() => throw new NotImplementedException();
+        public void set_Color(int Index, IVGColor Color) => throw new NotImplementedException();
+        public int MatchColor(IVGColor Color) => throw new NotImplementedException();
+        public void SaveAs(string FileName, string Name, VGCore.cdrPaletteVersion Version) => throw new NotImplementedException();
+        public object Application => throw new NotImplementedException();
+        public object Parent => throw new NotImplementedException();
+        public cdrPaletteType Type => throw new NotImplementedException();
+        public bool DuplicatePresent => throw new NotImplementedException();
+        public VGCore.cdrPaletteID PaletteID => throw new NotImplementedException();
+        public string FileName => throw new NotImplementedException();
+        public IVGDocument Document => throw new NotImplementedException();
+        public string Identifier => throw new NotImplementedException();
+        public bool IsEmpty => throw new NotImplementedException();
+        public bool Locked => throw new NotImplementedException();
+        public bool Default => throw new NotImplementedException();
+        public bool IsOpen => throw new NotImplementedException();
+    }
+
+    /// <summary>The colours of a palette, as a collection.</summary>
+    public class ColorsObject : Colors, IVGColors
+    {
+        readonly PaletteObject palette;
+
+        public ColorsObject(PaletteObject palette) { this.palette = palette; }
+
+        public IVGPalette Parent => palette;
+        public IVGColor this[int Index] => palette.get_Color(Index);
+        public int Count => palette.ColorCount;
+
+        public IEnumerator GetEnumerator() => throw new NotImplementedException();
+        public object Application => throw new NotImplementedException();
+    }
+}
