@@ -37,7 +37,8 @@ namespace VGCore
 
     public enum cdrPointType
     {
-        cdrUserSnapPoint = 1
+        cdrUserSnapPoint = 1,
+        cdrBBoxSnapPoint = 2
     }
 
     public enum cdrReferencePoint

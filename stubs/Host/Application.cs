@@ -11,6 +11,11 @@ namespace QuasaVia.Host
         public PaletteObject Palette { get; } = new PaletteObject();
         public ColorProfilesObject ColorProfiles { get; } = new ColorProfilesObject();
         public ComponentsObject Components { get; } = new ComponentsObject();
+        public PageSizesObject PageSizes { get; } = new PageSizesObject();
+        public DocumentObject ActiveDocument { get; private set; } = new DocumentObject();
+
+        /// <summary>Opens a new, empty document and makes it the active one.</summary>
+        public DocumentObject NewDocument() => ActiveDocument = new DocumentObject();
 
         /// <summary>A coclass that the application owns hands out the application's object (of a
         /// collection's items, the last); a value coclass hands out a new one.</summary>
@@ -25,6 +30,16 @@ namespace QuasaVia.Host
                 case nameof(ColorProfileClass): return ColorProfiles.Items.Single(profile => profile.Selected);
                 case nameof(ComponentsClass): return Components;
                 case nameof(ComponentClass): return Components.Items.Last();
+                case nameof(PagesClass): return ActiveDocument.Pages;
+                case nameof(PageSizesClass): return PageSizes;
+                case nameof(PageSizeClass): return PageSizes.Items.Last();
+                case nameof(SpreadsClass): return ActiveDocument.Spreads;
+                case nameof(SpreadClass): return ActiveDocument.Spreads.Items.Last();
+                case nameof(ShapesClass): return ActiveDocument.ActiveLayer.Shapes;
+                case nameof(SnapPointsClass): return ActiveDocument.ActiveLayer.Shapes.Items.Last().SnapPoints;
+                case nameof(SnapPointClass): return ActiveDocument.ActiveLayer.Shapes.Items.Last().SnapPoints.Items.Last();
+                case nameof(BBoxSnapPointClass): return ActiveDocument.ActiveLayer.Shapes.Items.Last().SnapPoints.Items.Last(point => point.BBox != null);
+                case nameof(SnapPointRangeClass): return new SnapPointRangeObject();
                 default: throw new NotImplementedException(coclass.Name);
             }
         }

@@ -1,0 +1,137 @@
+using System;
+using QuasaVia.Host;
+using VGCore;
+using Xunit;
+
+namespace QuasaVia.Tests
+{
+    [Collection("host")]
+    public class DocumentTests
+    {
+        readonly HostFixture host;
+
+        public DocumentTests(HostFixture host) { this.host = host; }
+
+        [Fact]
+        public void Pages_are_counted_and_indexed_and_page_sizes_added_found_changed_and_deleted()
+        {
+            var document = host.Application.NewDocument();
+            document.AddPage(100, 150);
+            document.AddPage(200, 150);
+            document.AddPage(300, 150, facing: true);
+            IVGPages pages = new PagesClass();
+            Assert.Equal(3, pages.Count);
+            Assert.Equal(100, ((PageObject)pages.First).Width);
+            Assert.Equal(200, ((PageObject)pages[2]).Width);
+            Assert.Equal(300, ((PageObject)pages.Last).Width);
+
+            var sizes = new PageSizesClass();
+            IVGPageSizes vg = sizes;
+            var count = vg.Count;
+            var poster = sizes.Add("Poster", 500, 700);
+            Assert.Equal(count + 1, vg.Count);
+            Assert.Same(poster, vg["Poster"]);
+            Assert.Same(poster, vg[count + 1]);
+
+            var size = new PageSizeClass();
+            IVGPageSize read = size;
+            Assert.Equal(700, read.Height);
+            read.Width = 600;
+            Assert.Equal(600, ((IVGPageSize)poster).Width);
+            Assert.False(read.BuiltIn);
+            size.Delete();
+            Assert.Equal(count, vg.Count);
+
+            host.Application.PageSizes.Add("Letter", 216, 279, builtIn: true);
+            var letter = new PageSizeClass();
+            Assert.True(((IVGPageSize)letter).BuiltIn);
+            Assert.Throws<InvalidOperationException>(() => letter.Delete());
+            Assert.Equal(count + 1, vg.Count);
+        }
+
+        [Fact]
+        public void Spreads_are_counted_bounded_by_their_pages_and_create_the_active_layer()
+        {
+            var document = host.Application.NewDocument();
+            document.AddPage(100, 100);
+            document.AddPage(200, 100);
+            document.AddPage(150, 120, facing: true);
+            IVGSpreads spreads = new SpreadsClass();
+            Assert.Equal(2, spreads.Count);
+            Assert.Equal(1, spreads.First.Index);
+            Assert.Equal(2, spreads.Last.Index);
+
+            var spread = new SpreadClass();
+            spread.GetBoundingBox(out var x, out var y, out var width, out var height);
+            Assert.Equal(new[] { 0, 0, 350, 120.0 }, new[] { x, y, width, height });
+            IVGSpread bounds = spread;
+            Assert.Equal(new[] { 0, 350, 120, 0, 175, 60.0 }, new[] { bounds.LeftX, bounds.RightX, bounds.TopY, bounds.BottomY, bounds.CenterX, bounds.CenterY });
+
+            var layer = spread.CreateLayer("Sketch");
+            Assert.Same(layer, bounds.ActiveLayer);
+            Assert.Equal("Sketch", ((LayerObject)layer).Name);
+        }
+
+        [Fact]
+        public void Shapes_are_counted_indexed_and_found_by_name()
+        {
+            var document = host.Application.NewDocument();
+            document.AddPage(100, 100);
+            var layer = (LayerObject)new SpreadClass().CreateLayer("Drawing");
+            layer.Shapes.Add("Circle", 0, 0, 10, 10);
+            layer.Shapes.Add("Square", 20, 20, 10, 10);
+
+            var shapes = new ShapesClass();
+            IVGShapes vg = shapes;
+            Assert.Equal(2, vg.Count);
+            var square = vg["Square"];
+            Assert.Same(square, vg[2]);
+            Assert.Same(square, vg.Last);
+            Assert.Equal("Circle", ((ShapeObject)vg.First).Name);
+            Assert.Same(square, shapes.FindShape("Square", cdrShapeType.cdrNoShape));
+            Assert.Null(shapes.FindShape("Triangle", cdrShapeType.cdrNoShape));
+        }
+
+        [Fact]
+        public void Snap_points_are_added_found_moved_gathered_in_ranges_and_set_on_the_bounding_box()
+        {
+            var document = host.Application.NewDocument();
+            document.AddPage(100, 100);
+            var layer = (LayerObject)new SpreadClass().CreateLayer("Drawing");
+            layer.Shapes.Add("Box", 10, 20, 40, 60);
+
+            var points = new SnapPointsClass();
+            var first = points.AddUserSnapPoint(10, 20);
+            var second = points.AddUserSnapPointEx("second", 50, 80);
+            Assert.Equal(2, ((IVGSnapPoints)points).Count);
+            Assert.Same(second, points.User("second"));
+            Assert.Same(first, points.FindClosest(VGCore.cdrPointType.cdrUserSnapPoint, 12, 21));
+
+            var point = new SnapPointClass();
+            IVGSnapPoint position = point;
+            point.SetPosition(1, 2);
+            point.Move(3, 4);
+            point.GetPosition(out var x, out var y);
+            Assert.Equal(new[] { 4, 6.0 }, new[] { x, y });
+            Assert.Equal(new[] { 4, 6.0 }, new[] { position.PositionX, position.PositionY });
+
+            var range = new SnapPointRangeClass();
+            IVGSnapPointRange gathered = range;
+            Assert.True(range.Add(first));
+            Assert.True(range.Add(second));
+            Assert.False(range.Add(second));
+            Assert.Equal(2, gathered.Count);
+            Assert.Same(first, gathered[1]);
+            Assert.Same(second, range.Find("second"));
+            range.Move(5, 5);
+            Assert.Equal(new[] { 15, 25, 9, 11.0 }, new[] { ((IVGSnapPoint)first).PositionX, ((IVGSnapPoint)first).PositionY, position.PositionX, position.PositionY });
+            Assert.True(range.Remove(1));
+            Assert.False(range.Remove(2));
+            Assert.Same(second, gathered[1]);
+
+            var center = points.BBox(VGCore.cdrReferencePoint.cdrCenter);
+            Assert.Equal(new[] { 30, 50.0 }, new[] { center.PositionX, center.PositionY });
+            Assert.Equal(VGCore.cdrReferencePoint.cdrCenter, ((IVGBBoxSnapPoint)new BBoxSnapPointClass()).Type);
+        }
+    }
+}
