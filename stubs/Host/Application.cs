@@ -12,6 +12,8 @@ namespace QuasaVia.Host
         public ColorProfilesObject ColorProfiles { get; } = new ColorProfilesObject();
         public ComponentsObject Components { get; } = new ComponentsObject();
         public PageSizesObject PageSizes { get; } = new PageSizesObject();
+        public OutlineStylesObject OutlineStyles { get; } = new OutlineStylesObject();
+        public ArrowHeadsObject ArrowHeads { get; } = new ArrowHeadsObject();
         public DocumentObject ActiveDocument { get; private set; } = new DocumentObject();
 
         /// <summary>Opens a new, empty document and makes it the active one.</summary>
@@ -40,6 +42,18 @@ namespace QuasaVia.Host
                 case nameof(SnapPointClass): return ActiveDocument.ActiveLayer.Shapes.Items.Last().SnapPoints.Items.Last();
                 case nameof(BBoxSnapPointClass): return ActiveDocument.ActiveLayer.Shapes.Items.Last().SnapPoints.Items.Last(point => point.BBox != null);
                 case nameof(SnapPointRangeClass): return new SnapPointRangeObject();
+                case nameof(StyleSheetClass): return ActiveDocument.StyleSheet;
+                case nameof(StylesClass): return ActiveDocument.StyleSheet.AllStyles;
+                case nameof(StyleClass): return ActiveDocument.StyleSheet.Items.Last();
+                case nameof(StyleCharacterClass): return ActiveDocument.StyleSheet.Items.Last().Character;
+                case nameof(StyleParagraphClass): return ActiveDocument.StyleSheet.Items.Last().Paragraph;
+                case nameof(StyleFrameClass): return ActiveDocument.StyleSheet.Items.Last().Frame;
+                case nameof(OutlineStylesClass): return OutlineStyles;
+                case nameof(OutlineStyleClass): return OutlineStyles.Items.Last();
+                case nameof(ArrowHeadsClass): return ArrowHeads;
+                case nameof(ArrowHeadClass): return ArrowHeads.Items.Last();
+                case nameof(ArrowHeadOptionsClass): return new ArrowHeadOptionsObject();
+                case nameof(BSplineClass): return new BSplineObject();
                 default: throw new NotImplementedException(coclass.Name);
             }
         }

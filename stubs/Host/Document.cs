@@ -12,6 +12,7 @@ namespace QuasaVia.Host
     {
         public PagesObject Pages { get; } = new PagesObject();
         public SpreadsObject Spreads { get; } = new SpreadsObject();
+        public StyleSheetObject StyleSheet { get; } = new StyleSheetObject();
         public LayerObject ActiveLayer => Spreads.Items.Last().ActiveLayer;
 
         /// <summary>Adds a page (the application's setup): on a new spread, or facing, beside the last spread's pages.</summary>

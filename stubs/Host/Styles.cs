@@ -1,0 +1,146 @@
+// Stand-in for the drawing application's style sheet: styles and style sets that the caller creates,
+// each with its own properties and those it inherits from the style it is based on.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using VGCore;
+
+namespace QuasaVia.Host
+{
+    public class StyleSheetObject : StyleSheet, IVGStyleSheet
+    {
+        internal readonly List<StyleObject> Items = new List<StyleObject>();
+
+        StyleObject Create(string category, string basedOn, string name, bool styleSet)
+        {
+            var style = new StyleObject(this, category, name, styleSet);
+            if (basedOn != null)
+                style.SetBasedOn(basedOn);
+            Items.Add(style);
+            return style;
+        }
+
+        /// <summary>Creates a style (ReplaceExisting: no job uses it).</summary>
+        public Style CreateStyle(string Category, string BasedOn, string Name, bool ReplaceExisting) => Create(Category, BasedOn, Name, false);
+        IVGStyle IVGStyleSheet.CreateStyle(string Category, string BasedOn, string Name, bool ReplaceExisting) => Create(Category, BasedOn, Name, false);
+        public Style CreateStyleSet(string BasedOn, string Name, bool ReplaceExisting) => Create("", BasedOn, Name, true);
+        IVGStyle IVGStyleSheet.CreateStyleSet(string BasedOn, string Name, bool ReplaceExisting) => Create("", BasedOn, Name, true);
+        public Style FindStyle(string Name) => Items.Find(style => style.Name == Name);
+        IVGStyle IVGStyleSheet.FindStyle(string Name) => Items.Find(style => style.Name == Name);
+
+        /// <summary>Styles and StyleSets hold those based on no other; AllStyles and AllStyleSets, every one.</summary>
+        public IVGStyles Styles => new StylesObject(() => Items.Where(style => !style.IsStyleSet && style.BasedOn == null));
+        public IVGStyles StyleSets => new StylesObject(() => Items.Where(style => style.IsStyleSet && style.BasedOn == null));
+        public IVGStyles AllStyles => new StylesObject(() => Items.Where(style => !style.IsStyleSet));
+        public IVGStyles AllStyleSets => new StylesObject(() => Items.Where(style => style.IsStyleSet));
+
+        public Styles CreateStyleFromShape(Shape Shape, string Category, string Name, bool ReplaceExisting) => throw new NotImplementedException();
+        public Styles CreateStyleFromShapeRange(ShapeRange ShapeRange, string Category, string Name, bool ReplaceExisting) => throw new NotImplementedException();
+        public Styles CreateStyleFromTextRange(TextRange TextRange, string Category, string Name, bool ReplaceExisting) => throw new NotImplementedException();
+        public Styles CreateStyleSetFromShape(Shape Shape, string Name, bool ReplaceExisting) => throw new NotImplementedException();
+        public Styles CreateStyleSetFromShapeRange(ShapeRange ShapeRange, string Name, bool ReplaceExisting) => throw new NotImplementedException();
+        public Styles CreateStyleSetFromTextRange(TextRange TextRange, string Name, bool ReplaceExisting) => throw new NotImplementedException();
+        public bool Export(string FileName, bool Styles, bool StyleSets, bool ObjectDefaults, bool ColorStyles) => throw new NotImplementedException();
+        public bool Import(string FileName, bool MergeStyles, bool Styles, bool StyleSets, bool ObjectDefaults, bool ColorStyles) => throw new NotImplementedException();
+        public IVGStyles CreateStyleFromShape(IVGShape Shape, string Category, string Name, bool ReplaceExisting) => throw new NotImplementedException();
+        public IVGStyles CreateStyleFromShapeRange(IVGShapeRange ShapeRange, string Category, string Name, bool ReplaceExisting) => throw new NotImplementedException();
+        public IVGStyles CreateStyleFromTextRange(IVGTextRange TextRange, string Category, string Name, bool ReplaceExisting) => throw new NotImplementedException();
+        public IVGStyles CreateStyleSetFromShape(IVGShape Shape, string Name, bool ReplaceExisting) => throw new NotImplementedException();
+        public IVGStyles CreateStyleSetFromShapeRange(IVGShapeRange ShapeRange, string Name, bool ReplaceExisting) => throw new NotImplementedException();
+        public IVGStyles CreateStyleSetFromTextRange(IVGTextRange TextRange, string Name, bool ReplaceExisting) => throw new NotImplementedException();
+        public IVGStyles ObjectDefaults => throw new NotImplementedException();
+    }
+
+    /// <summary>A collection of a style sheet's styles, as they are when it is read.</summary>
+    public class StylesObject : Styles, IVGStyles
+    {
+        readonly Func<IEnumerable<StyleObject>> items;
+
+        public StylesObject(Func<IEnumerable<StyleObject>> items) { this.items = items; }
+
+        public int Count => items().Count();
+        public IVGStyle this[int Index] => items().ElementAt(Index - 1);
+        public IVGStyle First => items().First();
+        public IVGStyle Last => items().Last();
+        public Style Find(string Name) => items().FirstOrDefault(style => style.Name == Name);
+        IVGStyle IVGStyles.Find(string Name) => items().FirstOrDefault(style => style.Name == Name);
+
+        public IEnumerator GetEnumerator() => throw new NotImplementedException();
+    }
+
+    public class StyleObject : Style, IVGStyle
+    {
+        readonly StyleSheetObject sheet;
+        readonly Dictionary<string, object> properties = new Dictionary<string, object>();
+
+        public StyleObject(StyleSheetObject sheet, string category, string name, bool styleSet)
+        {
+            this.sheet = sheet;
+            CategoryName = category;
+            Name = name;
+            IsStyleSet = styleSet;
+        }
+
+        public string CategoryName { get; }
+        public string Name { get; private set; }
+        public bool IsStyleSet { get; }
+        public StyleObject BasedOn { get; private set; }
+        IVGStyle IVGStyle.BasedOn => BasedOn;
+        public IVGStyleCharacter Character => new StylePartObject(this);
+        public IVGStyleParagraph Paragraph => new StylePartObject(this);
+        public IVGStyleFrame Frame => new StylePartObject(this);
+
+        public object GetProperty(string Name) => properties.TryGetValue(Name, out var value) ? value : BasedOn?.GetProperty(Name);
+        public void SetProperty(string Name, object Value) => properties[Name] = Value;
+        public bool IsPropertyInherited(string Name) => !properties.ContainsKey(Name);
+        public bool ClearProperty(string Name) => properties.Remove(Name);
+        public string GetPropertyAsString(string Name) => Convert.ToString(GetProperty(Name), CultureInfo.InvariantCulture);
+
+        public bool SetPropertyAsString(string Name, string Value)
+        {
+            SetProperty(Name, Value);
+            return true;
+        }
+
+        public bool Rename(string NewName)
+        {
+            if (sheet.FindStyle(NewName) != null)
+                return false;
+            Name = NewName;
+            return true;
+        }
+
+        public bool SetBasedOn(string NewParent)
+        {
+            var parent = (StyleObject)sheet.FindStyle(NewParent);
+            if (parent == null)
+                return false;
+            BasedOn = parent;
+            return true;
+        }
+
+        public bool Delete() => sheet.Items.Remove(this);
+
+        public Array GetAllPropertyNames() => throw new NotImplementedException();
+        public Array GetOverridePropertyNames() => throw new NotImplementedException();
+        string IDrawStyle.ToString() => throw new NotImplementedException();
+        string IVGStyle.ToString() => throw new NotImplementedException();
+        public bool StringAssign(string StyleString) => throw new NotImplementedException();
+        public IVGStyleOutline Outline => throw new NotImplementedException();
+        public IVGStyleFill Fill => throw new NotImplementedException();
+        public string DisplayName => throw new NotImplementedException();
+        public bool IsObjectDefaults => throw new NotImplementedException();
+        public string DisplayCategoryName => throw new NotImplementedException();
+        public IVGStyles DerivedStyles => throw new NotImplementedException();
+    }
+
+    /// <summary>The character, paragraph or frame part of a style.</summary>
+    public class StylePartObject : StyleCharacter, IVGStyleCharacter, StyleParagraph, IVGStyleParagraph, StyleFrame, IVGStyleFrame
+    {
+        public StylePartObject(StyleObject style) { Style = style; }
+
+        public IVGStyle Style { get; }
+    }
+}

@@ -1,0 +1,78 @@
+using QuasaVia.Host;
+using VGCore;
+using Xunit;
+
+namespace QuasaVia.Tests
+{
+    [Collection("host")]
+    public class StyleTests
+    {
+        readonly HostFixture host;
+
+        public StyleTests(HostFixture host) { this.host = host; }
+
+        [Fact]
+        public void Styles_are_created_found_set_inherited_renamed_rebased_and_deleted()
+        {
+            host.Application.NewDocument();
+            var sheet = new StyleSheetClass();
+            var body = sheet.CreateStyle("character", Name: "Body");
+            Assert.Same(body, sheet.FindStyle("Body"));
+
+            var style = new StyleClass();
+            style.SetProperty("size", 12.0);
+            Assert.Equal(12.0, style.GetProperty("size"));
+            Assert.True(style.SetPropertyAsString("font", "Serif"));
+            Assert.Equal("Serif", style.GetPropertyAsString("font"));
+            Assert.Equal("12", style.GetPropertyAsString("size"));
+
+            var quote = sheet.CreateStyle("character", Name: "Quote");
+            var child = new StyleClass();
+            Assert.False(child.SetBasedOn("Nothing"));
+            Assert.True(child.SetBasedOn("Body"));
+            Assert.Same(body, ((IVGStyle)child).BasedOn);
+            Assert.True(child.IsPropertyInherited("size"));
+            Assert.Equal(12.0, child.GetProperty("size"));
+            child.SetProperty("size", 10.0);
+            Assert.False(child.IsPropertyInherited("size"));
+            Assert.Equal(10.0, child.GetProperty("size"));
+            Assert.True(child.ClearProperty("size"));
+            Assert.Equal(12.0, child.GetProperty("size"));
+
+            Assert.False(child.Rename("Body"));
+            Assert.True(child.Rename("Citation"));
+            Assert.Null(sheet.FindStyle("Quote"));
+            Assert.Same(quote, sheet.FindStyle("Citation"));
+            Assert.True(child.Delete());
+            Assert.Null(sheet.FindStyle("Citation"));
+        }
+
+        [Fact]
+        public void Style_sheet_collections_hold_styles_and_sets_and_a_style_parts_give_back_their_style()
+        {
+            host.Application.NewDocument();
+            var sheet = new StyleSheetClass();
+            var body = sheet.CreateStyle("paragraph", Name: "Body");
+            var quote = sheet.CreateStyle("paragraph", "Body", "Quote");
+            var heading = sheet.CreateStyleSet(Name: "Heading");
+            IVGStyleSheet collections = sheet;
+            Assert.Equal(1, collections.Styles.Count);
+            Assert.Same(body, collections.Styles.First);
+            Assert.Equal(1, collections.StyleSets.Count);
+            Assert.Same(heading, collections.StyleSets[1]);
+
+            var all = new StylesClass();
+            IVGStyles read = all;
+            Assert.Equal(2, read.Count);
+            Assert.Same(quote, read[2]);
+            Assert.Same(quote, read.Last);
+            Assert.Same(body, all.Find("Body"));
+            Assert.Null(all.Find("Heading"));
+
+            Assert.Same(heading, ((IVGStyleCharacter)new StyleCharacterClass()).Style);
+            Assert.Same(heading, ((IVGStyleParagraph)new StyleParagraphClass()).Style);
+            Assert.Same(heading, ((IVGStyleFrame)new StyleFrameClass()).Style);
+            Assert.Same(heading, ((IVGStyle)new StyleClass()).Frame.Style);
+        }
+    }
+}
