@@ -14,10 +14,22 @@ namespace QuasaVia.Host
         public PageSizesObject PageSizes { get; } = new PageSizesObject();
         public OutlineStylesObject OutlineStyles { get; } = new OutlineStylesObject();
         public ArrowHeadsObject ArrowHeads { get; } = new ArrowHeadsObject();
+        public AppStatusObject Status { get; } = new AppStatusObject();
+        public AddInsObject AddIns { get; } = new AddInsObject();
+        public PSScreenOptionsObject Screens { get; } = new PSScreenOptionsObject();
+        public StructImportCropOptionsObject ImportCropOptions { get; private set; }
+        public StructImportResampleOptionsObject ImportResampleOptions { get; private set; }
         public DocumentObject ActiveDocument { get; private set; } = new DocumentObject();
 
         /// <summary>Opens a new, empty document and makes it the active one.</summary>
         public DocumentObject NewDocument() => ActiveDocument = new DocumentObject();
+
+        /// <summary>Starts importing a file (the application's setup): the options that its filter offers.</summary>
+        public void Import(string fileName, int filterId, int imageWidth, int imageHeight, int dpiX, int dpiY)
+        {
+            ImportCropOptions = new StructImportCropOptionsObject(fileName, filterId, imageWidth, imageHeight, dpiX, dpiY);
+            ImportResampleOptions = new StructImportResampleOptionsObject(fileName, filterId, imageWidth, imageHeight, dpiX, dpiY);
+        }
 
         /// <summary>A coclass that the application owns hands out the application's object (of a
         /// collection's items, the last); a value coclass hands out a new one.</summary>
@@ -54,12 +66,22 @@ namespace QuasaVia.Host
                 case nameof(ArrowHeadClass): return ArrowHeads.Items.Last();
                 case nameof(ArrowHeadOptionsClass): return new ArrowHeadOptionsObject();
                 case nameof(BSplineClass): return new BSplineObject();
+                case nameof(AppStatusClass): return Status;
+                case nameof(AddInsClass): return AddIns;
+                case nameof(AddinHookClass): return AddIns.Items.Last();
+                case nameof(PSScreenOptionsClass): return Screens;
+                case nameof(StructOpenOptionsClass): return new StructOpenOptionsObject();
+                case nameof(StructPasteOptionsClass): return new StructPasteOptionsObject();
+                case nameof(StructColorConversionOptionsClass): return new StructColorConversionOptionsObject();
+                case nameof(StructHyphenationSettingsClass): return new StructHyphenationSettingsObject();
+                case nameof(StructImportCropOptionsClass): return ImportCropOptions;
+                case nameof(StructImportResampleOptionsClass): return ImportResampleOptions;
                 default: throw new NotImplementedException(coclass.Name);
             }
         }
 
         /// <summary>The item of a collection by its 1-based index or by its name, as COM collections take them.</summary>
         internal static T Item<T>(IList<T> items, object indexOrName, Func<T, string> name) =>
-            indexOrName is string text ? items.First(item => name(item) == text) : items[Convert.ToInt32(indexOrName) - 1];
+            indexOrName is string text ? items.FirstOrDefault(item => name(item) == text) : items[Convert.ToInt32(indexOrName) - 1];
     }
 }
