@@ -26,7 +26,7 @@ namespace QuasaVia.Host
             finally { Marshal.Release(unknown); }
         }
 
-        public int LockServer(bool fLock) => 0;
+        public int LockServer(bool fLock) => throw new NotImplementedException();
     }
 
     public static class QuasaViaHost
