@@ -43,9 +43,7 @@ namespace VGCore
 
     public enum cdrReferencePoint
     {
-        cdrTopLeft = 1,
-        cdrCenter = 5,
-        cdrBottomRight = 9
+        cdrTopLeft = 1
     }
 
     public enum cdrShapeType

@@ -12,7 +12,7 @@ namespace QuasaVia.Host
 
         public IVGAddinHook Attach(cdrAddinFilter Filter, string ExecuteCommandPrompt)
         {
-            var hook = new AddinHookObject(this, Filter, ExecuteCommandPrompt);
+            var hook = new AddinHookObject(this, Filter);
             Items.Add(hook);
             return hook;
         }
@@ -35,14 +35,12 @@ namespace QuasaVia.Host
         readonly AddInsObject addIns;
         cdrAddinFilter filter;
 
-        public AddinHookObject(AddInsObject addIns, cdrAddinFilter filter, string executeCommandPrompt)
+        public AddinHookObject(AddInsObject addIns, cdrAddinFilter filter)
         {
             this.addIns = addIns;
             this.filter = filter;
-            ExecuteCommandPrompt = executeCommandPrompt;
         }
 
-        public string ExecuteCommandPrompt { get; }
         /// <summary>The events that reached the hook, by name.</summary>
         public List<string> Received { get; } = new List<string>();
 

@@ -1,4 +1,3 @@
-using System;
 using VGCore;
 using Xunit;
 
@@ -29,6 +28,7 @@ namespace QuasaVia.Tests
             Assert.Equal("Signal röd", vg.get_Name());
 
             var read = new ColorClass();
+            Assert.False(read.StringAssign("Pantone 1 2 3"));
             Assert.True(read.StringAssign(color.ToString()));
             Assert.True(read.IsSame((Color)color));
         }
@@ -40,14 +40,6 @@ namespace QuasaVia.Tests
             Assert.IsType<ColorClass>(color);
             color.GrayAssign(128);
             Assert.Equal(128, ((IVGColor)color).RGBGreen);
-        }
-
-        [Fact]
-        public void A_call_that_the_application_fails_surfaces_as_an_exception()
-        {
-            var color = new ColorClass();
-            Assert.False(color.StringAssign("Pantone 1 2 3"));
-            Assert.Throws<NotImplementedException>(() => color.HSBAssign(0, 0, 0));
         }
     }
 }

@@ -129,9 +129,9 @@ namespace QuasaVia.Tests
             Assert.False(range.Remove(2));
             Assert.Same(second, gathered[1]);
 
-            var center = points.BBox(VGCore.cdrReferencePoint.cdrCenter);
-            Assert.Equal(new[] { 30, 50.0 }, new[] { center.PositionX, center.PositionY });
-            Assert.Equal(VGCore.cdrReferencePoint.cdrCenter, ((IVGBBoxSnapPoint)new BBoxSnapPointClass()).Type);
+            var corner = points.BBox(VGCore.cdrReferencePoint.cdrTopLeft);
+            Assert.Equal(new[] { 10, 80.0 }, new[] { corner.PositionX, corner.PositionY });
+            Assert.Equal(VGCore.cdrReferencePoint.cdrTopLeft, ((IVGBBoxSnapPoint)new BBoxSnapPointClass()).Type);
         }
     }
 }
