@@ -43,7 +43,15 @@ namespace VGCore
 
     public enum cdrReferencePoint
     {
-        cdrTopLeft = 1
+        cdrTopLeft = 1,
+        cdrTopMiddle = 2,
+        cdrTopRight = 3,
+        cdrMiddleLeft = 4,
+        cdrCenter = 5,
+        cdrMiddleRight = 6,
+        cdrBottomLeft = 7,
+        cdrBottomMiddle = 8,
+        cdrBottomRight = 9
     }
 
     public enum cdrShapeType
@@ -75,13 +83,22 @@ namespace VGCore
 
     public enum clrRenderingIntent
     {
-        clrRenderRelative = 3
+        clrRenderAutomatic = 0,
+        clrRenderSaturation = 1,
+        clrRenderPerceptual = 2,
+        clrRenderRelative = 3,
+        clrRenderAbsolute = 4
     }
 }
 
 namespace QuasaVia
 {
-    public enum cdrFlipAxes { }
+    public enum cdrFlipAxes
+    {
+        cdrFlipHorizontal = 1,
+        cdrFlipVertical = 2,
+        cdrFlipBoth = 3
+    }
 
     public enum cdrObjectSnapPointType { }
 
@@ -92,9 +109,24 @@ namespace QuasaVia
         cdrPaletteVersion12 = 12
     }
 
-    public enum cdrPointType { }
+    public enum cdrPointType
+    {
+        cdrUserSnapPoint = 1,
+        cdrBBoxSnapPoint = 2
+    }
 
-    public enum cdrReferencePoint { }
+    public enum cdrReferencePoint
+    {
+        cdrTopLeft = 1,
+        cdrTopMiddle = 2,
+        cdrTopRight = 3,
+        cdrMiddleLeft = 4,
+        cdrCenter = 5,
+        cdrMiddleRight = 6,
+        cdrBottomLeft = 7,
+        cdrBottomMiddle = 8,
+        cdrBottomRight = 9
+    }
 
     public enum cdrShapeType
     {
