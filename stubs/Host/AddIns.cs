@@ -48,7 +48,12 @@ namespace QuasaVia.Host
         public void set_Filter(cdrAddinFilter pReturn) => filter = pReturn;
         public int get_Index() => addIns.Items.IndexOf(this) + 1;
 
-        public void set_Index(int pReturn) => throw new NotImplementedException();
+        public void set_Index(int pReturn)
+        {
+            addIns.Items.Remove(this);
+            addIns.Items.Insert(pReturn - 1, this);
+        }
+
         public IVGApplication get_Application() => throw new NotImplementedException();
         public IVGApplication get_Parent() => throw new NotImplementedException();
     }

@@ -52,7 +52,7 @@ namespace QuasaVia.Host
                 case nameof(ShapesClass): return ActiveDocument.ActiveLayer.Shapes;
                 case nameof(SnapPointsClass): return ActiveDocument.ActiveLayer.Shapes.Items.Last().SnapPoints;
                 case nameof(SnapPointClass): return ActiveDocument.ActiveLayer.Shapes.Items.Last().SnapPoints.Items.Last();
-                case nameof(BBoxSnapPointClass): return ActiveDocument.ActiveLayer.Shapes.Items.Last().SnapPoints.Items.Last(point => point.BBox != null);
+                case nameof(BBoxSnapPointClass): return ActiveDocument.ActiveLayer.Shapes.Items.Last().SnapPoints.Items.Last(point => point.BBox != null).BBox;
                 case nameof(SnapPointRangeClass): return new SnapPointRangeObject();
                 case nameof(StyleSheetClass): return ActiveDocument.StyleSheet;
                 case nameof(StylesClass): return ActiveDocument.StyleSheet.AllStyles;

@@ -15,6 +15,7 @@ namespace QuasaVia.Host
         public IVGArrowHead Add(IVGArrowHead ArrowHead)
         {
             Items.Add((ArrowHeadObject)ArrowHead);
+            ((ArrowHeadObject)ArrowHead).ArrowHeads = this;
             return ArrowHead;
         }
 
@@ -22,6 +23,7 @@ namespace QuasaVia.Host
         public IVGArrowHead Replace(int Index, IVGArrowHead ArrowHead)
         {
             Items[Index - 1] = (ArrowHeadObject)ArrowHead;
+            ((ArrowHeadObject)ArrowHead).ArrowHeads = this;
             return ArrowHead;
         }
 
@@ -46,6 +48,9 @@ namespace QuasaVia.Host
             BaseOutlineScale = baseOutlineScale;
         }
 
+        /// <summary>The collection that the arrowhead was added to.</summary>
+        internal ArrowHeadsObject ArrowHeads { get; set; }
+        public int Index => ArrowHeads == null ? 0 : ArrowHeads.Items.IndexOf(this) + 1;
         public string Name { get; set; }
         public double CenterX { get; }
         public double CenterY { get; }
@@ -58,7 +63,6 @@ namespace QuasaVia.Host
 
         public ArrowHead BindToDocument(Document Document) => throw new NotImplementedException();
         public IVGArrowHead BindToDocument(IVGDocument Document) => throw new NotImplementedException();
-        public int Index => throw new NotImplementedException();
         public IVGCurve Curve => throw new NotImplementedException();
         public string DisplayName => throw new NotImplementedException();
     }
@@ -100,7 +104,7 @@ namespace QuasaVia.Host
 
         IVGArrowHeadOptions IVGArrowHeadOptions.GetCopy() => (IVGArrowHeadOptions)GetCopy();
 
-        public void Flip(cdrFlipAxes Axes) => throw new NotImplementedException();
+        public void Flip(cdrFlipAxes Axes) => Flip((VGCore.cdrFlipAxes)Axes);
         public bool FlipVerical { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
     }
 }

@@ -41,18 +41,26 @@ namespace QuasaVia.Host
             }
         }
 
+        /// <summary>Converts the colour to the model and sets one of its components.</summary>
+        void Set(cdrColorType model, int index, int value)
+        {
+            var components = (int[])Components(model).Clone();
+            components[index] = value;
+            Assign(model, components);
+        }
+
         public cdrColorType Type => type;
-        public int RGBRed { get => Components(cdrColorType.cdrColorRGB)[0]; set => throw new NotImplementedException(); }
-        public int RGBGreen { get => Components(cdrColorType.cdrColorRGB)[1]; set => throw new NotImplementedException(); }
-        public int RGBBlue { get => Components(cdrColorType.cdrColorRGB)[2]; set => throw new NotImplementedException(); }
-        public int CMYKCyan { get => Components(cdrColorType.cdrColorCMYK)[0]; set => throw new NotImplementedException(); }
-        public int CMYKMagenta { get => Components(cdrColorType.cdrColorCMYK)[1]; set => throw new NotImplementedException(); }
-        public int CMYKYellow { get => Components(cdrColorType.cdrColorCMYK)[2]; set => throw new NotImplementedException(); }
-        public int CMYKBlack { get => Components(cdrColorType.cdrColorCMYK)[3]; set => throw new NotImplementedException(); }
-        public int CMYCyan { get => Components(cdrColorType.cdrColorCMY)[0]; set => throw new NotImplementedException(); }
-        public int CMYMagenta { get => Components(cdrColorType.cdrColorCMY)[1]; set => throw new NotImplementedException(); }
-        public int CMYYellow { get => Components(cdrColorType.cdrColorCMY)[2]; set => throw new NotImplementedException(); }
-        public int Gray { get => Components(cdrColorType.cdrColorGray)[0]; set => throw new NotImplementedException(); }
+        public int RGBRed { get => Components(cdrColorType.cdrColorRGB)[0]; set => Set(cdrColorType.cdrColorRGB, 0, value); }
+        public int RGBGreen { get => Components(cdrColorType.cdrColorRGB)[1]; set => Set(cdrColorType.cdrColorRGB, 1, value); }
+        public int RGBBlue { get => Components(cdrColorType.cdrColorRGB)[2]; set => Set(cdrColorType.cdrColorRGB, 2, value); }
+        public int CMYKCyan { get => Components(cdrColorType.cdrColorCMYK)[0]; set => Set(cdrColorType.cdrColorCMYK, 0, value); }
+        public int CMYKMagenta { get => Components(cdrColorType.cdrColorCMYK)[1]; set => Set(cdrColorType.cdrColorCMYK, 1, value); }
+        public int CMYKYellow { get => Components(cdrColorType.cdrColorCMYK)[2]; set => Set(cdrColorType.cdrColorCMYK, 2, value); }
+        public int CMYKBlack { get => Components(cdrColorType.cdrColorCMYK)[3]; set => Set(cdrColorType.cdrColorCMYK, 3, value); }
+        public int CMYCyan { get => Components(cdrColorType.cdrColorCMY)[0]; set => Set(cdrColorType.cdrColorCMY, 0, value); }
+        public int CMYMagenta { get => Components(cdrColorType.cdrColorCMY)[1]; set => Set(cdrColorType.cdrColorCMY, 1, value); }
+        public int CMYYellow { get => Components(cdrColorType.cdrColorCMY)[2]; set => Set(cdrColorType.cdrColorCMY, 2, value); }
+        public int Gray { get => Components(cdrColorType.cdrColorGray)[0]; set => Set(cdrColorType.cdrColorGray, 0, value); }
 
         public void RGBAssign(int Red, int Green, int Blue) => Assign(cdrColorType.cdrColorRGB, Red, Green, Blue);
         public void CMYKAssign(int Cyan, int Magenta, int Yellow, int Black) => Assign(cdrColorType.cdrColorCMYK, Cyan, Magenta, Yellow, Black);

@@ -21,7 +21,7 @@ namespace QuasaVia.Host
             if (!facing)
                 Spreads.Items.Add(new SpreadObject(Spreads));
             var page = new PageObject(width, height);
-            Spreads.Items.Last().Pages.Add(page);
+            Spreads.Items.Last().Pages.Items.Add(page);
             Pages.Items.Add(page);
             return page;
         }
@@ -68,19 +68,22 @@ namespace QuasaVia.Host
     public class SpreadObject : Spread, IVGSpread
     {
         readonly SpreadsObject spreads;
-        internal readonly List<PageObject> Pages = new List<PageObject>();
+        internal readonly PagesObject Pages = new PagesObject();
 
         public SpreadObject(SpreadsObject spreads) { this.spreads = spreads; }
 
         public int Index => spreads.Items.IndexOf(this) + 1;
-        public double SizeWidth => Pages.Sum(page => page.Width);
-        public double SizeHeight => Pages.Max(page => page.Height);
+        public double SizeWidth => Pages.Items.Sum(page => page.Width);
+        public double SizeHeight => Pages.Items.Max(page => page.Height);
         public double LeftX => 0;
         public double RightX => SizeWidth;
         public double TopY => SizeHeight;
         public double BottomY => 0;
         public double CenterX => SizeWidth / 2;
         public double CenterY => SizeHeight / 2;
+        IVGPages IVGSpread.Pages => Pages;
+        public IVGSpread Next => Index < spreads.Count ? spreads.Items[Index] : null;
+        public IVGSpread Previous => Index > 1 ? spreads.Items[Index - 2] : null;
         public LayerObject ActiveLayer { get; private set; }
         IVGLayer IVGSpread.ActiveLayer => ActiveLayer;
 
@@ -97,9 +100,6 @@ namespace QuasaVia.Host
 
         public IVGShapeRange get_Guides(cdrGuideType Type) => throw new NotImplementedException();
         public IVGRect BoundingBox => throw new NotImplementedException();
-        IVGPages IVGSpread.Pages => throw new NotImplementedException();
-        public IVGSpread Next => throw new NotImplementedException();
-        public IVGSpread Previous => throw new NotImplementedException();
         public IVGLayers Layers => throw new NotImplementedException();
         public IVGLayers AllLayers => throw new NotImplementedException();
         public IVGShapes Shapes => throw new NotImplementedException();
@@ -138,18 +138,26 @@ namespace QuasaVia.Host
         /// <summary>Finds by name only: no job uses the type, static ID, recursion or query.</summary>
         public Shape FindShape(string Name, cdrShapeType Type, int StaticID, bool Recursive, string Query) => Items.Find(shape => shape.Name == Name);
         public IVGShape FindShape(string Name, VGCore.cdrShapeType Type, int StaticID, bool Recursive, string Query) => Items.Find(shape => shape.Name == Name);
+        public ShapeRange All() => new ShapeRangeObject(Items);
+        IVGShapeRange IVGShapes.All() => new ShapeRangeObject(Items);
+        public ShapeRange FindShapes(string Name, cdrShapeType Type, bool Recursive, string Query) => new ShapeRangeObject(Items.FindAll(shape => shape.Name == Name));
+        public IVGShapeRange FindShapes(string Name, VGCore.cdrShapeType Type, bool Recursive, string Query) => new ShapeRangeObject(Items.FindAll(shape => shape.Name == Name));
 
         public IEnumerator GetEnumerator() => throw new NotImplementedException();
         public ShapeRange Range(ref object[] IndexArray) => throw new NotImplementedException();
-        public ShapeRange All() => throw new NotImplementedException();
         public ShapeRange AllExcluding(ref object[] IndexArray) => throw new NotImplementedException();
-        public ShapeRange FindShapes(string Name, cdrShapeType Type, bool Recursive, string Query) => throw new NotImplementedException();
         IVGShapeRange IVGShapes.Range(ref object[] IndexArray) => throw new NotImplementedException();
-        IVGShapeRange IVGShapes.All() => throw new NotImplementedException();
         IVGShapeRange IVGShapes.AllExcluding(ref object[] IndexArray) => throw new NotImplementedException();
-        public IVGShapeRange FindShapes(string Name, VGCore.cdrShapeType Type, bool Recursive, string Query) => throw new NotImplementedException();
         IVGApplication IVGShapes.Application => throw new NotImplementedException();
         public object Parent => throw new NotImplementedException();
+    }
+
+    /// <summary>A range of shapes, as they were when it was made.</summary>
+    public class ShapeRangeObject : ShapeRange, IVGShapeRange
+    {
+        public ShapeRangeObject(IEnumerable<ShapeObject> shapes) { Shapes = shapes.ToList(); }
+
+        public List<ShapeObject> Shapes { get; }
     }
 
     public class ShapeObject : Shape, IVGShape

@@ -17,8 +17,8 @@ namespace QuasaVia.Host
             return style;
         }
 
-        public OutlineStyle Add() => Append(new OutlineStyleObject());
-        IVGOutlineStyle IVGOutlineStyles.Add() => Append(new OutlineStyleObject());
+        public OutlineStyle Add() => Append(new OutlineStyleObject(this));
+        IVGOutlineStyle IVGOutlineStyles.Add() => Append(new OutlineStyleObject(this));
         public OutlineStyle AddStyle(OutlineStyle Style) => Append(((OutlineStyleObject)Style).Copy());
         public IVGOutlineStyle AddStyle(IVGOutlineStyle Style) => Append(((OutlineStyleObject)Style).Copy());
         public void Remove(int Index) => Items.RemoveAt(Index - 1);
@@ -33,8 +33,13 @@ namespace QuasaVia.Host
 
     public class OutlineStyleObject : OutlineStyle, IVGOutlineStyle
     {
+        readonly OutlineStylesObject styles;
         int[] dashes = new int[0];
         int[] gaps = new int[0];
+
+        public OutlineStyleObject(OutlineStylesObject styles) { this.styles = styles; }
+
+        public int Index => styles.Items.IndexOf(this) + 1;
 
         public int DashCount
         {
@@ -50,9 +55,8 @@ namespace QuasaVia.Host
         public void set_DashLength(int Index, int pVal) => dashes[Index - 1] = pVal;
         public int get_GapLength(int Index) => gaps[Index - 1];
         public void set_GapLength(int Index, int pVal) => gaps[Index - 1] = pVal;
-        internal OutlineStyleObject Copy() => new OutlineStyleObject { dashes = (int[])dashes.Clone(), gaps = (int[])gaps.Clone() };
+        internal OutlineStyleObject Copy() => new OutlineStyleObject(styles) { dashes = (int[])dashes.Clone(), gaps = (int[])gaps.Clone() };
 
-        public int Index => throw new NotImplementedException();
         public bool Enhanced => throw new NotImplementedException();
     }
 }

@@ -20,6 +20,7 @@ namespace QuasaVia.Host
         public void AddColor(IVGColor Color) => Items.Add((ColorObject)Color.GetCopy());
         public void InsertColor(int Index, Color Color) => InsertColor(Index, (IVGColor)Color);
         public void InsertColor(int Index, IVGColor Color) => Items.Insert(Index - 1, (ColorObject)Color.GetCopy());
+        public void set_Color(int Index, IVGColor Color) => Items[Index - 1] = (ColorObject)Color.GetCopy();
         public void RemoveColor(int Index) => Items.RemoveAt(Index - 1);
         public int GetIndexOfColor(Color Color) => GetIndexOfColor((IVGColor)Color);
         public int GetIndexOfColor(IVGColor Color) => Items.FindIndex(item => item.IsSame(Color)) + 1;
@@ -32,7 +33,6 @@ namespace QuasaVia.Host
         public void Open() => throw new NotImplementedException();
         public void MakeDefault() => throw new NotImplementedException();
         public bool Delete() => throw new NotImplementedException();
-        public void set_Color(int Index, IVGColor Color) => throw new NotImplementedException();
         public int MatchColor(IVGColor Color) => throw new NotImplementedException();
         public void SaveAs(string FileName, string Name, VGCore.cdrPaletteVersion Version) => throw new NotImplementedException();
         public object Application => throw new NotImplementedException();

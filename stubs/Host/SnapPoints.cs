@@ -38,8 +38,8 @@ namespace QuasaVia.Host
         {
             var column = ((int)Type - 1) % 3;
             var row = ((int)Type - 1) / 3;
-            return Items.Find(point => point.Reference == Type)
-                ?? Add(new SnapPointObject(VGCore.cdrPointType.cdrBBoxSnapPoint, Type.ToString(), shape.Left + shape.Width * column / 2, shape.Bottom + shape.Height * (2 - row) / 2) { Reference = Type });
+            return Items.Find(point => point.BBox?.Type == Type)
+                ?? Add(new SnapPointObject(VGCore.cdrPointType.cdrBBoxSnapPoint, Type.ToString(), shape.Left + shape.Width * column / 2, shape.Bottom + shape.Height * (2 - row) / 2) { BBox = new BBoxSnapPointObject(Type) });
         }
 
         public IVGSnapPoint FindClosest(VGCore.cdrPointType TypeSet, double PositionX, double PositionY) =>
@@ -50,9 +50,9 @@ namespace QuasaVia.Host
         public int Count => Items.Count;
 
         public IEnumerator GetEnumerator() => throw new NotImplementedException();
-        public SnapPoint BBox(cdrReferencePoint Type) => throw new NotImplementedException();
+        public SnapPoint BBox(cdrReferencePoint Type) => BBox((VGCore.cdrReferencePoint)Type) as SnapPoint;
+        public SnapPoint FindClosest(cdrPointType TypeSet, double PositionX, double PositionY) => FindClosest((VGCore.cdrPointType)TypeSet, PositionX, PositionY) as SnapPoint;
         public SnapPoint Object(cdrObjectSnapPointType Type) => throw new NotImplementedException();
-        public SnapPoint FindClosest(cdrPointType TypeSet, double PositionX, double PositionY) => throw new NotImplementedException();
         public SnapPointRange Range(ref object[] References) => throw new NotImplementedException();
         public void ClearSelection() => throw new NotImplementedException();
         public SnapPoint Edge(int SegmentIndex, double SegmentOffset) => throw new NotImplementedException();
@@ -67,7 +67,7 @@ namespace QuasaVia.Host
         public IVGSnapPointRange All => throw new NotImplementedException();
     }
 
-    public class SnapPointObject : SnapPoint, IVGSnapPoint, BBoxSnapPoint, IVGBBoxSnapPoint
+    public class SnapPointObject : SnapPoint, IVGSnapPoint
     {
         public SnapPointObject(VGCore.cdrPointType type, string referenceData, double positionX, double positionY)
         {
@@ -83,9 +83,8 @@ namespace QuasaVia.Host
         public double PositionY { get; set; }
         public double Direction { get; set; }
         public bool UsesDirection { get; set; }
-        public VGCore.cdrReferencePoint? Reference { get; set; }
-        public IVGBBoxSnapPoint BBox => Reference.HasValue ? this : null;
-        VGCore.cdrReferencePoint IVGBBoxSnapPoint.Type => Reference.Value;
+        /// <summary>The bounding-box part of a bounding-box snap point (null for others).</summary>
+        public IVGBBoxSnapPoint BBox { get; set; }
 
         public void GetPosition(out double PositionX, out double PositionY)
         {
@@ -117,6 +116,14 @@ namespace QuasaVia.Host
         public IVGEdgeSnapPoint Edge => throw new NotImplementedException();
     }
 
+    /// <summary>The bounding-box part of a snap point: the reference point of the shape's box that it stands at.</summary>
+    public class BBoxSnapPointObject : BBoxSnapPoint, IVGBBoxSnapPoint
+    {
+        public BBoxSnapPointObject(VGCore.cdrReferencePoint type) { Type = type; }
+
+        public VGCore.cdrReferencePoint Type { get; }
+    }
+
     /// <summary>A range of snap points that the caller gathers.</summary>
     public class SnapPointRangeObject : SnapPointRange, IVGSnapPointRange
     {
@@ -135,6 +142,8 @@ namespace QuasaVia.Host
             return true;
         }
 
+        public bool RemoveByReference(string ReferenceData) => items.RemoveAll(point => point.ReferenceData == ReferenceData) > 0;
+
         public bool Remove(int Index)
         {
             if (Index < 1 || Index > items.Count)
@@ -149,7 +158,6 @@ namespace QuasaVia.Host
 
         public void Delete() => throw new NotImplementedException();
         public IEnumerator GetEnumerator() => throw new NotImplementedException();
-        public bool RemoveByReference(string ReferenceData) => throw new NotImplementedException();
         public void CreateSelection() => throw new NotImplementedException();
         public void AddToSelection() => throw new NotImplementedException();
         public void RemoveFromSelection() => throw new NotImplementedException();

@@ -123,11 +123,30 @@ namespace QuasaVia.Host
 
         public bool Delete() => sheet.Items.Remove(this);
 
+        /// <summary>The style's own properties, as "name=type:value" separated by ";".</summary>
+        string IVGStyle.ToString() => string.Join(";", properties.Select(property =>
+            $"{property.Key}={Convert.GetTypeCode(property.Value)}:{Convert.ToString(property.Value, CultureInfo.InvariantCulture)}"));
+        string IDrawStyle.ToString() => ((IVGStyle)this).ToString();
+
+        /// <summary>Sets the style's own properties to those of a string that ToString gave.</summary>
+        public bool StringAssign(string StyleString)
+        {
+            var read = new Dictionary<string, object>();
+            foreach (var property in StyleString.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(text => text.Split(new[] { '=', ':' }, 3)))
+            {
+                if (property.Length < 3 || !Enum.TryParse(property[1], out TypeCode type))
+                    return false;
+                try { read[property[0]] = type == TypeCode.Empty ? null : Convert.ChangeType(property[2], type, CultureInfo.InvariantCulture); }
+                catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { return false; }
+            }
+            properties.Clear();
+            foreach (var property in read)
+                properties.Add(property.Key, property.Value);
+            return true;
+        }
+
         public Array GetAllPropertyNames() => throw new NotImplementedException();
         public Array GetOverridePropertyNames() => throw new NotImplementedException();
-        string IDrawStyle.ToString() => throw new NotImplementedException();
-        string IVGStyle.ToString() => throw new NotImplementedException();
-        public bool StringAssign(string StyleString) => throw new NotImplementedException();
         public IVGStyleOutline Outline => throw new NotImplementedException();
         public IVGStyleFill Fill => throw new NotImplementedException();
         public string DisplayName => throw new NotImplementedException();

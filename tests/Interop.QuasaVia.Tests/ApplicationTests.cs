@@ -44,6 +44,9 @@ namespace QuasaVia.Tests
             var hook = new AddinHookClass();
             Assert.Equal(cdrAddinFilter.cdrAddinFilterNewDocument | cdrAddinFilter.cdrAddinFilterShapeCreated, hook.get_Filter());
             Assert.Equal(2, hook.get_Index());
+            hook.set_Index(1);
+            Assert.Equal(2, created.get_Index());
+            Assert.Equal(1, hook.get_Index());
             hook.set_Filter(hook.get_Filter() | cdrAddinFilter.cdrAddinFilterExecute);
             Assert.Equal(cdrAddinFilter.cdrAddinFilterExecute, every.get_Filter() & cdrAddinFilter.cdrAddinFilterExecute);
 

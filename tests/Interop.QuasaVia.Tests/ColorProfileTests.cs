@@ -55,9 +55,9 @@ namespace QuasaVia.Tests
             host.Application.ColorProfiles.GenericProfile = press;
             Assert.Same(press, vg.GenericProfile);
 
-            var context = (ColorContextObject)monitor.CreateColorContext(QuasaVia.clrRenderingIntent.clrRenderRelative);
+            var context = (ColorContextObject)monitor.CreateColorContext(QuasaVia.clrRenderingIntent.clrRenderPerceptual);
             Assert.Equal(monitorFile, context.Profile.FileName);
-            Assert.Equal(VGCore.clrRenderingIntent.clrRenderRelative, context.RenderingIntent);
+            Assert.Equal(VGCore.clrRenderingIntent.clrRenderPerceptual, context.RenderingIntent);
         }
     }
 }

@@ -31,6 +31,15 @@ namespace QuasaVia.Tests
             Assert.False(read.StringAssign("Pantone 1 2 3"));
             Assert.True(read.StringAssign(color.ToString()));
             Assert.True(read.IsSame((Color)color));
+
+            vg.RGBGreen = 255;
+            Assert.Equal(cdrColorType.cdrColorRGB, vg.Type);
+            Assert.Equal(new[] { 255, 255, 0 }, new[] { vg.RGBRed, vg.RGBGreen, vg.RGBBlue });
+            var kept = color.GetCopy();
+            vg.RGBBlue = 10;
+            Assert.Equal(0, ((IVGColor)kept).RGBBlue);
+            vg.CMYKBlack = 50;
+            Assert.Equal(new[] { 0, 0, 96, 50 }, new[] { vg.CMYKCyan, vg.CMYKMagenta, vg.CMYKYellow, vg.CMYKBlack });
         }
 
         [Fact]

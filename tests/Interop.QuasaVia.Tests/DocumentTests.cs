@@ -66,6 +66,12 @@ namespace QuasaVia.Tests
             Assert.Equal(new[] { 0, 0, 350, 120.0 }, new[] { x, y, width, height });
             IVGSpread bounds = spread;
             Assert.Equal(new[] { 0, 350, 120, 0, 175, 60.0 }, new[] { bounds.LeftX, bounds.RightX, bounds.TopY, bounds.BottomY, bounds.CenterX, bounds.CenterY });
+            Assert.Equal(2, bounds.Pages.Count);
+            Assert.Equal(150, ((PageObject)bounds.Pages[2]).Width);
+            Assert.Same(spreads.First, bounds.Previous);
+            Assert.Same(spreads.Last, spreads.First.Next);
+            Assert.Null(bounds.Next);
+            Assert.Null(spreads.First.Previous);
 
             var layer = spread.CreateLayer("Sketch");
             Assert.Same(layer, bounds.ActiveLayer);
@@ -90,6 +96,9 @@ namespace QuasaVia.Tests
             Assert.Equal("Circle", ((ShapeObject)vg.First).Name);
             Assert.Same(square, shapes.FindShape("Square", cdrShapeType.cdrNoShape));
             Assert.Null(shapes.FindShape("Triangle", cdrShapeType.cdrNoShape));
+            Assert.Equal(new[] { vg.First, square }, ((ShapeRangeObject)shapes.All()).Shapes);
+            Assert.Equal(new[] { square }, ((ShapeRangeObject)shapes.FindShapes("Square", cdrShapeType.cdrNoShape)).Shapes);
+            Assert.Empty(((ShapeRangeObject)vg.FindShapes("Triangle")).Shapes);
         }
 
         [Fact]
@@ -128,10 +137,18 @@ namespace QuasaVia.Tests
             Assert.True(range.Remove(1));
             Assert.False(range.Remove(2));
             Assert.Same(second, gathered[1]);
+            Assert.True(range.RemoveByReference("second"));
+            Assert.False(range.RemoveByReference("second"));
+            Assert.Equal(0, gathered.Count);
 
             var corner = points.BBox(VGCore.cdrReferencePoint.cdrTopLeft);
             Assert.Equal(new[] { 10, 80.0 }, new[] { corner.PositionX, corner.PositionY });
-            Assert.Equal(VGCore.cdrReferencePoint.cdrTopLeft, ((IVGBBoxSnapPoint)new BBoxSnapPointClass()).Type);
+            var opposite = points.BBox(QuasaVia.cdrReferencePoint.cdrBottomRight);
+            opposite.GetPosition(out x, out y);
+            Assert.Equal(new[] { 50, 20.0 }, new[] { x, y });
+            Assert.Same(opposite, points.FindClosest(QuasaVia.cdrPointType.cdrBBoxSnapPoint, 45, 25));
+            Assert.Equal(VGCore.cdrReferencePoint.cdrBottomRight, ((IVGBBoxSnapPoint)new BBoxSnapPointClass()).Type);
+            Assert.Equal(VGCore.cdrReferencePoint.cdrBottomRight, ((IVGSnapPoint)new SnapPointClass()).BBox.Type);
         }
     }
 }

@@ -26,6 +26,7 @@ namespace QuasaVia.Tests
             Assert.Equal(new[] { 4, 2, 1, 3 }, new[] { dashes.get_DashLength(1), style.get_GapLength(1), dashes.get_DashLength(2), style.get_GapLength(2) });
             Assert.Equal(count + 1, read.Count);
             Assert.Same(added, read[count + 1]);
+            Assert.Equal(count + 1, dashes.Index);
 
             var copy = styles.AddStyle(added);
             Assert.NotSame(added, copy);
@@ -33,6 +34,7 @@ namespace QuasaVia.Tests
             styles.Remove(count + 1);
             Assert.Equal(count + 1, read.Count);
             Assert.Same(copy, read[count + 1]);
+            Assert.Equal(count + 1, ((IVGOutlineStyle)copy).Index);
         }
 
         [Fact]
@@ -51,6 +53,7 @@ namespace QuasaVia.Tests
             var head = new ArrowHeadClass();
             IVGArrowHead geometry = head;
             Assert.Equal("Barb", geometry.Name);
+            Assert.Equal(count + 2, geometry.Index);
             Assert.Equal(new[] { 2, 0, 0.25, 1 }, new[] { geometry.CenterX, geometry.CenterY, geometry.LineOffset, geometry.BaseOutlineScale });
             geometry.Name = "Barbed";
             Assert.Equal("Barbed", barb.Name);
@@ -63,6 +66,7 @@ namespace QuasaVia.Tests
             heads.Remove(count + 1);
             Assert.Equal(count + 1, read.Count);
             Assert.Same(barb, read[count + 1]);
+            Assert.Equal(count + 1, geometry.Index);
         }
 
         [Fact]
@@ -81,11 +85,14 @@ namespace QuasaVia.Tests
             options.Flip(VGCore.cdrFlipAxes.cdrFlipBoth);
             Assert.False(set.FlipHorizontal);
             Assert.True(set.FlipVertical);
+            options.Flip(QuasaVia.cdrFlipAxes.cdrFlipBoth);
+            Assert.True(set.FlipHorizontal);
+            Assert.False(set.FlipVertical);
 
             var target = new ArrowHeadOptionsClass();
             target.CopyAssign(options.GetCopy());
             IVGArrowHeadOptions copied = target;
-            Assert.Equal(new object[] { 3.0, 2.0, 0.5, -0.5, 90.0, false, true },
+            Assert.Equal(new object[] { 3.0, 2.0, 0.5, -0.5, 90.0, true, false },
                 new object[] { copied.Length, copied.Width, copied.OffsetX, copied.OffsetY, copied.RotationAngle, copied.FlipHorizontal, copied.FlipVertical });
         }
     }

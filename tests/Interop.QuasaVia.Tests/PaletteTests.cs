@@ -42,6 +42,13 @@ namespace QuasaVia.Tests
             IVGColors colors = new ColorsClass();
             Assert.Equal(2, colors.Count);
             Assert.Equal(255, colors[2].RGBBlue);
+
+            var green = NamedColor("Green", 0, 255, 0);
+            palette.set_Color(1, (IVGColor)green);
+            green.SetName("Lime");
+            Assert.Equal(1, vg.FindColor("Green"));
+            Assert.Equal(0, vg.FindColor("Red"));
+            Assert.Equal(2, vg.ColorCount);
         }
     }
 }

@@ -45,6 +45,13 @@ namespace QuasaVia.Tests
             Assert.Same(quote, sheet.FindStyle("Citation"));
             Assert.True(child.Delete());
             Assert.Null(sheet.FindStyle("Citation"));
+
+            sheet.CreateStyle("character", Name: "Plain");
+            var plain = new StyleClass();
+            Assert.False(plain.StringAssign("size=Double:large"));
+            Assert.True(plain.StringAssign(style.ToString()));
+            Assert.Equal(12.0, plain.GetProperty("size"));
+            Assert.Equal("Serif", plain.GetProperty("font"));
         }
 
         [Fact]
