@@ -12,7 +12,12 @@ namespace VGCore
         cdrColorRGB = 1,
         cdrColorCMYK = 2,
         cdrColorCMY = 3,
-        cdrColorGray = 4
+        cdrColorGray = 4,
+        cdrColorHSB = 5,
+        cdrColorHLS = 6,
+        cdrColorBW = 7,
+        cdrColorYIQ = 8,
+        cdrColorLab = 9
     }
 
     public enum cdrFlipAxes
