@@ -1,3 +1,4 @@
+using System.IO;
 using VGCore;
 using Xunit;
 
@@ -19,6 +20,8 @@ namespace QuasaVia.Tests
         {
             var palette = new PaletteClass();
             IVGPalette vg = palette;
+            Assert.True(vg.IsEmpty);
+            Assert.Equal(0, palette.MatchColor(NamedColor("Red", 255, 0, 0)));
             vg.Name = "Test palette";
             Assert.Equal("Test palette", vg.Name);
 
@@ -49,6 +52,27 @@ namespace QuasaVia.Tests
             Assert.Equal(1, vg.FindColor("Green"));
             Assert.Equal(0, vg.FindColor("Red"));
             Assert.Equal(2, vg.ColorCount);
+
+            Assert.False(vg.IsEmpty || vg.DuplicatePresent);
+            palette.AddColor(NamedColor("Green again", 0, 255, 0));
+            Assert.True(vg.DuplicatePresent);
+            Assert.Equal(2, palette.MatchColor(NamedColor("Navy", 0, 0, 128)));
+
+            var file = Path.Combine(Path.GetTempPath(), "QuasaVia palette.txt");
+            palette.SaveAs(file, "Saved", cdrPaletteVersion.cdrPaletteVersion12);
+            Assert.Equal(new[] { file, "Saved" }, new[] { vg.FileName, vg.Name });
+            Assert.Equal(new[] { "Saved", "Green\tRGB 0 255 0", "Blue\tRGB 0 0 255", "Green again\tRGB 0 255 0" }, File.ReadAllLines(file));
+            vg.RemoveColor(3);
+            vg.Save();
+            Assert.Equal(3, File.ReadAllLines(file).Length);
+            vg.Open();
+            Assert.True(vg.IsOpen);
+            vg.Close();
+            Assert.False(vg.IsOpen);
+            vg.MakeDefault();
+            Assert.True(vg.Default);
+            Assert.True(vg.Delete());
+            Assert.False(File.Exists(file) || vg.Delete());
         }
     }
 }
