@@ -64,7 +64,7 @@ namespace QuasaVia.Host
         public ArrowHead BindToDocument(Document Document) => throw new NotImplementedException();
         public IVGArrowHead BindToDocument(IVGDocument Document) => throw new NotImplementedException();
         public IVGCurve Curve => throw new NotImplementedException();
-        public string DisplayName => throw new NotImplementedException();
+        public string DisplayName => Name;
     }
 
     public class ArrowHeadOptionsObject : ArrowHeadOptions, IVGArrowHeadOptions
@@ -105,6 +105,6 @@ namespace QuasaVia.Host
         IVGArrowHeadOptions IVGArrowHeadOptions.GetCopy() => (IVGArrowHeadOptions)GetCopy();
 
         public void Flip(cdrFlipAxes Axes) => Flip((VGCore.cdrFlipAxes)Axes);
-        public bool FlipVerical { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
+        public bool FlipVerical { get => FlipVertical; set => FlipVertical = value; }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the drawing application's colour profiles: a profile is installed from an ICC file,
-// whose header gives its device class (bytes 12 to 15) and colour space (bytes 16 to 19).
+// whose header gives its device class (bytes 12 to 15), colour space (bytes 16 to 19), manufacturer
+// (48 to 51), device model (52 to 55) and profile ID (84 to 99).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -30,14 +31,14 @@ namespace QuasaVia.Host
 
         public bool Install(string FileName)
         {
-            var header = new byte[20];
+            var header = new byte[100];
             using (var file = File.OpenRead(FileName))
                 if (file.Read(header, 0, header.Length) < header.Length)
                     return false;
             if (!DeviceClasses.TryGetValue(Encoding.ASCII.GetString(header, 12, 4), out var deviceType)
                 || !ColorSpaces.TryGetValue(Encoding.ASCII.GetString(header, 16, 4), out var colorModel))
                 return false;
-            Items.Add(new ColorProfileObject(this, FileName, deviceType, colorModel));
+            Items.Add(new ColorProfileObject(this, FileName, deviceType, colorModel, header));
             return true;
         }
 
@@ -55,9 +56,11 @@ namespace QuasaVia.Host
     public class ColorProfileObject : ColorProfile, IVGColorProfile
     {
         readonly ColorProfilesObject profiles;
+        readonly byte[] header;
 
-        public ColorProfileObject(ColorProfilesObject profiles, string fileName, VGCore.clrDeviceType deviceType, clrColorModel colorModel)
+        public ColorProfileObject(ColorProfilesObject profiles, string fileName, VGCore.clrDeviceType deviceType, clrColorModel colorModel, byte[] header)
         {
+            this.header = header;
             this.profiles = profiles;
             FileName = fileName;
             DeviceType = deviceType;
@@ -69,6 +72,11 @@ namespace QuasaVia.Host
         public VGCore.clrDeviceType DeviceType { get; }
         public clrColorModel ColorModel { get; }
         public bool Selected { get; private set; }
+        public string Manufacturer => Encoding.ASCII.GetString(header, 48, 4);
+        public string DeviceModel => Encoding.ASCII.GetString(header, 52, 4);
+        public string get_Id() => BitConverter.ToString(header, 84, 16).Replace("-", "");
+        public bool Installed => profiles.Items.Contains(this);
+        public bool Generic => profiles.GenericProfile == this;
 
         public void Select()
         {
@@ -79,12 +87,6 @@ namespace QuasaVia.Host
         public IVGColorContext CreateColorContext(VGCore.clrRenderingIntent RenderingIntent) => new ColorContextObject(this, RenderingIntent);
         public bool IsSame(ColorProfile ColorProfile) => IsSame((IVGColorProfile)ColorProfile);
         public bool IsSame(IVGColorProfile ColorProfile) => ColorProfile.FileName == FileName;
-
-        public string get_Id() => throw new NotImplementedException();
-        public string Manufacturer => throw new NotImplementedException();
-        public string DeviceModel => throw new NotImplementedException();
-        public bool Generic => throw new NotImplementedException();
-        public bool Installed => throw new NotImplementedException();
     }
 
     /// <summary>A colour context: a profile and a rendering intent.</summary>

@@ -13,11 +13,14 @@ namespace QuasaVia.Tests
 
         public ColorProfileTests(HostFixture host) { this.host = host; }
 
-        /// <summary>Writes an ICC profile's header: device class at bytes 12 to 15, colour space at 16 to 19.</summary>
+        /// <summary>Writes an ICC profile's header: device class at bytes 12 to 15, colour space at 16 to 19,
+        /// manufacturer and model at 48 to 55, the ID at 84 to 99.</summary>
         static string WriteProfile(string name, string deviceClass, string colorSpace)
         {
             var header = new byte[128];
             Encoding.ASCII.GetBytes(deviceClass + colorSpace).CopyTo(header, 12);
+            Encoding.ASCII.GetBytes("QVIAPRO1").CopyTo(header, 48);
+            header[99] = 0xAB;
             var path = Path.Combine(Path.GetTempPath(), name + ".icc");
             File.WriteAllBytes(path, header);
             return path;
@@ -48,12 +51,15 @@ namespace QuasaVia.Tests
             Assert.Equal("QuasaVia monitor", selected.Name);
             Assert.Equal(monitorFile, selected.FileName);
             Assert.Equal(VGCore.clrDeviceType.clrDeviceDisplay, selected.DeviceType);
+            Assert.Equal(new[] { "QVIA", "PRO1", new string('0', 30) + "AB" }, new[] { selected.Manufacturer, selected.DeviceModel, monitor.get_Id() });
+            Assert.True(selected.Installed);
             Assert.False(press.Selected);
             Assert.True(monitor.IsSame(vg[count + 1]));
             Assert.False(monitor.IsSame(press));
 
             host.Application.ColorProfiles.GenericProfile = press;
             Assert.Same(press, vg.GenericProfile);
+            Assert.True(press.Generic && !selected.Generic);
 
             var context = (ColorContextObject)monitor.CreateColorContext(QuasaVia.clrRenderingIntent.clrRenderPerceptual);
             Assert.Equal(monitorFile, context.Profile.FileName);

@@ -57,6 +57,7 @@ namespace QuasaVia.Tests
             Assert.Equal(new[] { 2, 0, 0.25, 1 }, new[] { geometry.CenterX, geometry.CenterY, geometry.LineOffset, geometry.BaseOutlineScale });
             geometry.Name = "Barbed";
             Assert.Equal("Barbed", barb.Name);
+            Assert.Equal("Barbed", geometry.DisplayName);
             Assert.True(head.CompareWith((ArrowHead)new ArrowHeadObject("Copy", 2, 0, 0.25, 1)));
             Assert.False(head.CompareWith((ArrowHead)triangle));
 
@@ -81,19 +82,21 @@ namespace QuasaVia.Tests
             set.RotationAngle = 90;
             options.Flip(VGCore.cdrFlipAxes.cdrFlipHorizontal);
             Assert.True(set.FlipHorizontal);
-            Assert.False(set.FlipVertical);
+            Assert.False(set.FlipVertical || set.FlipVerical);
             options.Flip(VGCore.cdrFlipAxes.cdrFlipBoth);
             Assert.False(set.FlipHorizontal);
             Assert.True(set.FlipVertical);
             options.Flip(QuasaVia.cdrFlipAxes.cdrFlipBoth);
             Assert.True(set.FlipHorizontal);
-            Assert.False(set.FlipVertical);
+            Assert.False(set.FlipVertical || set.FlipVerical);
 
             var target = new ArrowHeadOptionsClass();
             target.CopyAssign(options.GetCopy());
             IVGArrowHeadOptions copied = target;
             Assert.Equal(new object[] { 3.0, 2.0, 0.5, -0.5, 90.0, true, false },
                 new object[] { copied.Length, copied.Width, copied.OffsetX, copied.OffsetY, copied.RotationAngle, copied.FlipHorizontal, copied.FlipVertical });
+            copied.FlipVerical = true;
+            Assert.True(copied.FlipVertical);
         }
     }
 }
