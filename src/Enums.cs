@@ -61,6 +61,8 @@ namespace VGCore
 
     public enum cdrTriState
     {
+        cdrTrue = -1,
+        cdrFalse = 0,
         cdrUndefined = -2
     }
 
@@ -135,6 +137,8 @@ namespace QuasaVia
 
     public enum cdrTriState
     {
+        cdrTrue = -1,
+        cdrFalse = 0,
         cdrUndefined = -2
     }
 }

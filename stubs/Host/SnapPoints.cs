@@ -26,7 +26,7 @@ namespace QuasaVia.Host
         IVGSnapPoint IVGSnapPoints.AddUserSnapPoint(double PositionX, double PositionY, double Direction, bool UseDirection) =>
             (IVGSnapPoint)AddUserSnapPoint(PositionX, PositionY, Direction, UseDirection);
         public SnapPoint AddUserSnapPointEx(string ID, double PositionX, double PositionY, double Direction, bool UseDirection) =>
-            Add(new SnapPointObject(VGCore.cdrPointType.cdrUserSnapPoint, ID, PositionX, PositionY) { Direction = Direction, UsesDirection = UseDirection });
+            Add(new SnapPointObject(this, VGCore.cdrPointType.cdrUserSnapPoint, ID, PositionX, PositionY) { Direction = Direction, UsesDirection = UseDirection });
         IVGSnapPoint IVGSnapPoints.AddUserSnapPointEx(string Id, double PositionX, double PositionY, double Direction, bool UseDirection) =>
             (IVGSnapPoint)AddUserSnapPointEx(Id, PositionX, PositionY, Direction, UseDirection);
 
@@ -39,7 +39,7 @@ namespace QuasaVia.Host
             var column = ((int)Type - 1) % 3;
             var row = ((int)Type - 1) / 3;
             return Items.Find(point => point.BBox?.Type == Type)
-                ?? Add(new SnapPointObject(VGCore.cdrPointType.cdrBBoxSnapPoint, Type.ToString(), shape.Left + shape.Width * column / 2, shape.Bottom + shape.Height * (2 - row) / 2) { BBox = new BBoxSnapPointObject(Type) });
+                ?? Add(new SnapPointObject(this, VGCore.cdrPointType.cdrBBoxSnapPoint, Type.ToString(), shape.Left + shape.Width * column / 2, shape.Bottom + shape.Height * (2 - row) / 2) { BBox = new BBoxSnapPointObject(Type) });
         }
 
         public IVGSnapPoint FindClosest(VGCore.cdrPointType TypeSet, double PositionX, double PositionY) =>
@@ -54,7 +54,7 @@ namespace QuasaVia.Host
         public SnapPoint FindClosest(cdrPointType TypeSet, double PositionX, double PositionY) => FindClosest((VGCore.cdrPointType)TypeSet, PositionX, PositionY) as SnapPoint;
         public SnapPoint Object(cdrObjectSnapPointType Type) => throw new NotImplementedException();
         public SnapPointRange Range(ref object[] References) => throw new NotImplementedException();
-        public void ClearSelection() => throw new NotImplementedException();
+        public void ClearSelection() => Items.ForEach(point => point.Selected = false);
         public SnapPoint Edge(int SegmentIndex, double SegmentOffset) => throw new NotImplementedException();
         public SnapPoint Auto() => throw new NotImplementedException();
         public IVGSnapPoint Object(VGCore.cdrObjectSnapPointType Type) => throw new NotImplementedException();
@@ -63,14 +63,18 @@ namespace QuasaVia.Host
         IVGSnapPoint IVGSnapPoints.Auto() => throw new NotImplementedException();
         public IVGApplication Application => throw new NotImplementedException();
         public IVGShape Parent => throw new NotImplementedException();
-        public IVGSnapPointRange Selection => throw new NotImplementedException();
-        public IVGSnapPointRange All => throw new NotImplementedException();
+        public IVGSnapPointRange Selection => new SnapPointRangeObject(Items.Where(point => point.Selected));
+        public IVGSnapPointRange All => new SnapPointRangeObject(Items);
     }
 
     public class SnapPointObject : SnapPoint, IVGSnapPoint
     {
-        public SnapPointObject(VGCore.cdrPointType type, string referenceData, double positionX, double positionY)
+        /// <summary>The snap points of the shape that this point belongs to.</summary>
+        internal readonly SnapPointsObject SnapPoints;
+
+        public SnapPointObject(SnapPointsObject snapPoints, VGCore.cdrPointType type, string referenceData, double positionX, double positionY)
         {
+            SnapPoints = snapPoints;
             Type = type;
             ReferenceData = referenceData;
             PositionX = positionX;
@@ -100,16 +104,26 @@ namespace QuasaVia.Host
 
         public void Move(double OffsetX, double OffsetY) => SetPosition(PositionX + OffsetX, PositionY + OffsetY);
 
-        public void CreateSelection() => throw new NotImplementedException();
-        public void Delete() => throw new NotImplementedException();
+        public void CreateSelection()
+        {
+            SnapPoints.ClearSelection();
+            Selected = true;
+        }
+
+        public void Delete()
+        {
+            if (IsDeletable)
+                SnapPoints.Items.Remove(this);
+        }
+
         public IVGApplication Application => throw new NotImplementedException();
         public IVGShape Parent => throw new NotImplementedException();
         public IVGNode Node => throw new NotImplementedException();
-        public bool IsDeletable => throw new NotImplementedException();
-        public bool IsMovable => throw new NotImplementedException();
-        public bool CanChangeDirection => throw new NotImplementedException();
-        public bool IsSelectable => throw new NotImplementedException();
-        public bool Selected { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
+        public bool IsDeletable => Type == VGCore.cdrPointType.cdrUserSnapPoint;
+        public bool IsMovable => IsDeletable;
+        public bool CanChangeDirection => IsDeletable;
+        public bool IsSelectable => true;
+        public bool Selected { get; set; }
         public IVGUserSnapPoint User => throw new NotImplementedException();
         public IVGObjectSnapPoint Object => throw new NotImplementedException();
         public IVGShape Shape => throw new NotImplementedException();
@@ -128,6 +142,9 @@ namespace QuasaVia.Host
     public class SnapPointRangeObject : SnapPointRange, IVGSnapPointRange
     {
         readonly List<SnapPointObject> items = new List<SnapPointObject>();
+
+        public SnapPointRangeObject() { }
+        public SnapPointRangeObject(IEnumerable<SnapPointObject> points) { items.AddRange(points); }
 
         public int Count => items.Count;
         public IVGSnapPoint this[int Index] => items[Index - 1];
@@ -156,13 +173,29 @@ namespace QuasaVia.Host
         IVGSnapPoint IVGSnapPointRange.Find(string ReferenceData) => (IVGSnapPoint)Find(ReferenceData);
         public void Move(double OffsetX, double OffsetY) => items.ForEach(point => point.Move(OffsetX, OffsetY));
 
-        public void Delete() => throw new NotImplementedException();
+        public void Delete() => items.ForEach(point => point.Delete());
         public IEnumerator GetEnumerator() => throw new NotImplementedException();
-        public void CreateSelection() => throw new NotImplementedException();
-        public void AddToSelection() => throw new NotImplementedException();
-        public void RemoveFromSelection() => throw new NotImplementedException();
-        public void ChangeDirection(double Direction, cdrTriState UsesDirection) => throw new NotImplementedException();
+
+        /// <summary>Selects exactly the points of the range among their shapes' snap points.</summary>
+        public void CreateSelection()
+        {
+            items.ForEach(point => point.SnapPoints.ClearSelection());
+            AddToSelection();
+        }
+
+        public void AddToSelection() => items.ForEach(point => point.Selected = true);
+        public void RemoveFromSelection() => items.ForEach(point => point.Selected = false);
+
+        /// <summary>A Direction of -9999 (the default) leaves each point's direction, cdrUndefined its UsesDirection.</summary>
+        public void ChangeDirection(double Direction, VGCore.cdrTriState UsesDirection) => items.ForEach(point =>
+        {
+            if (Direction != -9999)
+                point.Direction = Direction;
+            if (UsesDirection != VGCore.cdrTriState.cdrUndefined)
+                point.UsesDirection = UsesDirection == VGCore.cdrTriState.cdrTrue;
+        });
+        public void ChangeDirection(double Direction, cdrTriState UsesDirection) => ChangeDirection(Direction, (VGCore.cdrTriState)UsesDirection);
+
         public void SetAutoSnap(bool AutoSnap) => throw new NotImplementedException();
-        public void ChangeDirection(double Direction, VGCore.cdrTriState UsesDirection) => throw new NotImplementedException();
     }
 }

@@ -149,6 +149,30 @@ namespace QuasaVia.Tests
             Assert.Same(opposite, points.FindClosest(QuasaVia.cdrPointType.cdrBBoxSnapPoint, 45, 25));
             Assert.Equal(VGCore.cdrReferencePoint.cdrBottomRight, ((IVGBBoxSnapPoint)new BBoxSnapPointClass()).Type);
             Assert.Equal(VGCore.cdrReferencePoint.cdrBottomRight, ((IVGSnapPoint)new SnapPointClass()).BBox.Type);
+
+            IVGSnapPoints all = points;
+            IVGSnapPoint box = new SnapPointClass();
+            Assert.Equal(new[] { true, false, false, false, true, true }, new[] { box.IsSelectable, box.IsDeletable, box.IsMovable, box.CanChangeDirection, position.IsDeletable, position.CanChangeDirection });
+            box.Selected = true;
+            point.CreateSelection();
+            Assert.Equal(new[] { false, true }, new[] { box.Selected, position.Selected });
+            range.Add(first);
+            range.Add(opposite);
+            range.CreateSelection();
+            Assert.Equal(new object[] { 2, first, opposite }, new object[] { all.Selection.Count, all.Selection[1], all.Selection[2] });
+            position.Selected = true;
+            range.RemoveFromSelection();
+            Assert.Equal(new object[] { 1, second }, new object[] { all.Selection.Count, all.Selection[1] });
+            range.AddToSelection();
+            Assert.Equal(3, all.Selection.Count);
+            points.ClearSelection();
+            Assert.Equal(0, all.Selection.Count);
+            range.ChangeDirection(90, QuasaVia.cdrTriState.cdrUndefined);
+            range.ChangeDirection(UsesDirection: VGCore.cdrTriState.cdrTrue);
+            Assert.Equal(new object[] { 90.0, true }, new object[] { ((IVGSnapPoint)first).Direction, ((IVGSnapPoint)first).UsesDirection });
+            point.Delete();
+            range.Delete();
+            Assert.Equal(new object[] { 2, corner, opposite }, new object[] { all.All.Count, all.All[1], all.All[2] });
         }
     }
 }
