@@ -66,6 +66,8 @@ namespace VGCore
 
     public enum cdrTriState
     {
+        cdrTrue = -1,
+        cdrFalse = 0,
         cdrUndefined = -2
     }
 
@@ -140,6 +142,8 @@ namespace QuasaVia
 
     public enum cdrTriState
     {
+        cdrTrue = -1,
+        cdrFalse = 0,
         cdrUndefined = -2
     }
 }
