@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using VGCore;
 
@@ -42,8 +43,55 @@ namespace QuasaVia.Host
         public Styles CreateStyleSetFromShape(Shape Shape, string Name, bool ReplaceExisting) => throw new NotImplementedException();
         public Styles CreateStyleSetFromShapeRange(ShapeRange ShapeRange, string Name, bool ReplaceExisting) => throw new NotImplementedException();
         public Styles CreateStyleSetFromTextRange(TextRange TextRange, string Name, bool ReplaceExisting) => throw new NotImplementedException();
-        public bool Export(string FileName, bool Styles, bool StyleSets, bool ObjectDefaults, bool ColorStyles) => throw new NotImplementedException();
-        public bool Import(string FileName, bool MergeStyles, bool Styles, bool StyleSets, bool ObjectDefaults, bool ColorStyles) => throw new NotImplementedException();
+
+        /// <summary>Writes the styles and/or style sets, a line each: kind, category, name, BasedOn's name and own
+        /// properties (as ToString gives them), tab-separated. ObjectDefaults, ColorStyles: no job uses them.</summary>
+        public bool Export(string FileName, bool Styles, bool StyleSets, bool ObjectDefaults, bool ColorStyles)
+        {
+            try
+            {
+                File.WriteAllLines(FileName, Items.Where(style => style.IsStyleSet ? StyleSets : Styles).Select(style => string.Join("\t",
+                    style.IsStyleSet ? "set" : "style", style.CategoryName, style.Name, style.BasedOn?.Name, ((IVGStyle)style).ToString())));
+            }
+            catch (Exception e) when (IsFileError(e)) { return false; }
+            return true;
+        }
+
+        /// <summary>Reads the kinds asked for from a file that Export wrote: with MergeStyles they join the sheet and replace
+        /// its styles of the same name; without, they replace the sheet's styles of their kind. Styles based on a replaced
+        /// style are based on its namesake, if any. False, with the sheet unchanged, for a file that it cannot read.</summary>
+        public bool Import(string FileName, bool MergeStyles, bool Styles, bool StyleSets, bool ObjectDefaults, bool ColorStyles)
+        {
+            string[] lines;
+            try { lines = File.ReadAllLines(FileName); }
+            catch (Exception e) when (IsFileError(e)) { return false; }
+            var read = new List<(StyleObject Style, string BasedOn)>();
+            foreach (var fields in lines.Select(line => line.Split('\t')))
+            {
+                if (fields.Length != 5 || fields[0] != "style" && fields[0] != "set")
+                    return false;
+                var style = new StyleObject(this, fields[1], fields[2], fields[0] == "set");
+                if (!style.StringAssign(fields[4]))
+                    return false;
+                if (style.IsStyleSet ? StyleSets : Styles)
+                    read.Add((style, fields[3]));
+            }
+            var items = Items.Where(style => MergeStyles ? !read.Any(item => item.Style.Name == style.Name) : !(style.IsStyleSet ? StyleSets : Styles))
+                .Concat(read.Select(item => item.Style)).ToList();
+            StyleObject Named(string name) => items.FirstOrDefault(style => style.Name == name);
+            if (read.Any(item => item.BasedOn != "" && Named(item.BasedOn) == null))
+                return false;
+            foreach (var item in read)
+                item.Style.BasedOn = item.BasedOn == "" ? null : Named(item.BasedOn);
+            foreach (var style in items.Where(style => style.BasedOn != null && !items.Contains(style.BasedOn)))
+                style.BasedOn = Named(style.BasedOn.Name);
+            Items.Clear();
+            Items.AddRange(items);
+            return true;
+        }
+
+        static bool IsFileError(Exception e) => e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException;
+
         public IVGStyles CreateStyleFromShape(IVGShape Shape, string Category, string Name, bool ReplaceExisting) => throw new NotImplementedException();
         public IVGStyles CreateStyleFromShapeRange(IVGShapeRange ShapeRange, string Category, string Name, bool ReplaceExisting) => throw new NotImplementedException();
         public IVGStyles CreateStyleFromTextRange(IVGTextRange TextRange, string Category, string Name, bool ReplaceExisting) => throw new NotImplementedException();
@@ -86,7 +134,7 @@ namespace QuasaVia.Host
         public string CategoryName { get; }
         public string Name { get; private set; }
         public bool IsStyleSet { get; }
-        public StyleObject BasedOn { get; private set; }
+        public StyleObject BasedOn { get; internal set; }
         IVGStyle IVGStyle.BasedOn => BasedOn;
         public IVGStyleCharacter Character => new StylePartObject(this);
         public IVGStyleParagraph Paragraph => new StylePartObject(this);
@@ -149,10 +197,11 @@ namespace QuasaVia.Host
         public Array GetOverridePropertyNames() => throw new NotImplementedException();
         public IVGStyleOutline Outline => throw new NotImplementedException();
         public IVGStyleFill Fill => throw new NotImplementedException();
-        public string DisplayName => throw new NotImplementedException();
+        public string DisplayName => Name;
         public bool IsObjectDefaults => throw new NotImplementedException();
-        public string DisplayCategoryName => throw new NotImplementedException();
-        public IVGStyles DerivedStyles => throw new NotImplementedException();
+        public string DisplayCategoryName => CategoryName;
+        /// <summary>The styles based on this one.</summary>
+        public IVGStyles DerivedStyles => new StylesObject(() => sheet.Items.Where(style => style.BasedOn == this));
     }
 
     /// <summary>The character, paragraph or frame part of a style.</summary>

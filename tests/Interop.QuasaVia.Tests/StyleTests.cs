@@ -52,6 +52,31 @@ namespace QuasaVia.Tests
             Assert.True(plain.StringAssign(style.ToString()));
             Assert.Equal(12.0, plain.GetProperty("size"));
             Assert.Equal("Serif", plain.GetProperty("font"));
+
+            Assert.True(plain.SetBasedOn("Body"));
+            IVGStyle named = style;
+            Assert.Equal("Body", named.DisplayName);
+            Assert.Equal("character", named.DisplayCategoryName);
+            Assert.Equal(1, named.DerivedStyles.Count);
+            Assert.Same(sheet.FindStyle("Plain"), named.DerivedStyles[1]);
+
+            sheet.CreateStyleSet(Name: "Heading");
+            var file = System.IO.Path.GetTempFileName();
+            Assert.True(sheet.Export(file, Styles: true));
+            sheet.CreateStyle("character", Name: "Extra");
+            Assert.True(sheet.Import(file, MergeStyles: true, Styles: true));
+            Assert.NotSame(body, sheet.FindStyle("Body"));
+            Assert.Equal("Serif", ((IVGStyle)sheet.FindStyle("Body")).GetProperty("font"));
+            Assert.Same(sheet.FindStyle("Body"), ((IVGStyle)new StyleClass()).BasedOn);
+            Assert.NotNull(sheet.FindStyle("Extra"));
+            Assert.True(sheet.Import(file, Styles: true, StyleSets: true));
+            Assert.Null(sheet.FindStyle("Extra"));
+            Assert.Null(sheet.FindStyle("Heading"));
+            System.IO.File.WriteAllText(file, "not a style sheet");
+            Assert.False(sheet.Import(file, Styles: true));
+            System.IO.File.Delete(file);
+            Assert.False(sheet.Import(file, Styles: true));
+            Assert.NotNull(sheet.FindStyle("Plain"));
         }
 
         [Fact]
