@@ -53,7 +53,7 @@ namespace QuasaVia.Host
                 File.WriteAllLines(FileName, Items.Where(style => style.IsStyleSet ? StyleSets : Styles).Select(style => string.Join("\t",
                     style.IsStyleSet ? "set" : "style", style.CategoryName, style.Name, style.BasedOn?.Name, ((IVGStyle)style).ToString())));
             }
-            catch (Exception e) when (IsFileError(e)) { return false; }
+            catch (IOException) { return false; }
             return true;
         }
 
@@ -64,7 +64,7 @@ namespace QuasaVia.Host
         {
             string[] lines;
             try { lines = File.ReadAllLines(FileName); }
-            catch (Exception e) when (IsFileError(e)) { return false; }
+            catch (IOException) { return false; }
             var read = new List<(StyleObject Style, string BasedOn)>();
             foreach (var fields in lines.Select(line => line.Split('\t')))
             {
@@ -89,8 +89,6 @@ namespace QuasaVia.Host
             Items.AddRange(items);
             return true;
         }
-
-        static bool IsFileError(Exception e) => e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException;
 
         public IVGStyles CreateStyleFromShape(IVGShape Shape, string Category, string Name, bool ReplaceExisting) => throw new NotImplementedException();
         public IVGStyles CreateStyleFromShapeRange(IVGShapeRange ShapeRange, string Category, string Name, bool ReplaceExisting) => throw new NotImplementedException();
