@@ -74,7 +74,7 @@ namespace QuasaVia.Host
             {
                 case cdrColorType.cdrColorRGB: return rgb;
                 case cdrColorType.cdrColorCMYK:
-                    var max = rgb.Max() / 255.0;
+                    var max = high / 255.0;
                     return max == 0 ? new[] { 0, 0, 0, 100 } : rgb.Select(v => Round(100 * (max - v / 255.0) / max)).Concat(new[] { Round(100 * (1 - max)) }).ToArray();
                 case cdrColorType.cdrColorCMY: return rgb.Select(v => Round(100 - v / 2.55)).ToArray();
                 case cdrColorType.cdrColorHSB: return new[] { Hue(rgb, high, low), high == 0 ? 0 : Round(100.0 * (high - low) / high), Round(high / 2.55) };
