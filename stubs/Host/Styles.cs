@@ -14,20 +14,28 @@ namespace QuasaVia.Host
     {
         internal readonly List<StyleObject> Items = new List<StyleObject>();
 
-        StyleObject Create(string category, string basedOn, string name, bool styleSet)
+        StyleObject Create(string category, string basedOn, string name, bool styleSet, bool replace)
         {
+            var old = (StyleObject)FindStyle(name);
+            if (old != null && !replace)
+                return null;
             var style = new StyleObject(this, category, name, styleSet);
-            if (basedOn != null)
-                style.SetBasedOn(basedOn);
+            if (!string.IsNullOrEmpty(basedOn) && !style.SetBasedOn(basedOn))
+                return null;
+            if (old != null)
+                foreach (var derived in Items.Where(item => item.BasedOn == old))
+                    derived.BasedOn = style;
+            Items.Remove(old);
             Items.Add(style);
             return style;
         }
 
-        /// <summary>Creates a style (ReplaceExisting: no job uses it).</summary>
-        public Style CreateStyle(string Category, string BasedOn, string Name, bool ReplaceExisting) => Create(Category, BasedOn, Name, false);
-        IVGStyle IVGStyleSheet.CreateStyle(string Category, string BasedOn, string Name, bool ReplaceExisting) => Create(Category, BasedOn, Name, false);
-        public Style CreateStyleSet(string BasedOn, string Name, bool ReplaceExisting) => Create("", BasedOn, Name, true);
-        IVGStyle IVGStyleSheet.CreateStyleSet(string BasedOn, string Name, bool ReplaceExisting) => Create("", BasedOn, Name, true);
+        /// <summary>Creates a style; null when its name is taken or BasedOn is not found. ReplaceExisting replaces the
+        /// style of that name, and those based on it are based on the new one.</summary>
+        public Style CreateStyle(string Category, string BasedOn, string Name, bool ReplaceExisting) => Create(Category, BasedOn, Name, false, ReplaceExisting);
+        IVGStyle IVGStyleSheet.CreateStyle(string Category, string BasedOn, string Name, bool ReplaceExisting) => Create(Category, BasedOn, Name, false, ReplaceExisting);
+        public Style CreateStyleSet(string BasedOn, string Name, bool ReplaceExisting) => Create("", BasedOn, Name, true, ReplaceExisting);
+        IVGStyle IVGStyleSheet.CreateStyleSet(string BasedOn, string Name, bool ReplaceExisting) => Create("", BasedOn, Name, true, ReplaceExisting);
         public Style FindStyle(string Name) => Items.Find(style => style.Name == Name);
         IVGStyle IVGStyleSheet.FindStyle(string Name) => Items.Find(style => style.Name == Name);
 
@@ -144,9 +152,12 @@ namespace QuasaVia.Host
         public bool ClearProperty(string Name) => properties.Remove(Name);
         public string GetPropertyAsString(string Name) => Convert.ToString(GetProperty(Name), CultureInfo.InvariantCulture);
 
+        /// <summary>Sets the property from its string form, kept in the type that it has (a string if it has none).</summary>
         public bool SetPropertyAsString(string Name, string Value)
         {
-            SetProperty(Name, Value);
+            var old = GetProperty(Name);
+            try { SetProperty(Name, old == null ? Value : Convert.ChangeType(Value, old.GetType(), CultureInfo.InvariantCulture)); }
+            catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { return false; }
             return true;
         }
 
@@ -163,15 +174,24 @@ namespace QuasaVia.Host
             var parent = (StyleObject)sheet.FindStyle(NewParent);
             if (parent == null)
                 return false;
+            for (var style = parent; style != null; style = style.BasedOn)
+                if (style == this)
+                    return false;
             BasedOn = parent;
             return true;
         }
 
-        public bool Delete() => sheet.Items.Remove(this);
+        /// <summary>Removes the style; those based on it are then based on its own BasedOn.</summary>
+        public bool Delete()
+        {
+            foreach (var style in sheet.Items.Where(style => style.BasedOn == this))
+                style.BasedOn = BasedOn;
+            return sheet.Items.Remove(this);
+        }
 
         /// <summary>The style's own properties, as "name=type:value" separated by ";".</summary>
         string IVGStyle.ToString() => string.Join(";", properties.Select(property =>
-            $"{property.Key}={Convert.GetTypeCode(property.Value)}:{Convert.ToString(property.Value, CultureInfo.InvariantCulture)}"));
+            $"{property.Key}={Convert.GetTypeCode(property.Value)}:{(property.Value is double || property.Value is float ? ((IFormattable)property.Value).ToString("R", CultureInfo.InvariantCulture) : Convert.ToString(property.Value, CultureInfo.InvariantCulture))}"));
         string IDrawStyle.ToString() => ((IVGStyle)this).ToString();
 
         /// <summary>Sets the style's own properties to those of a string that ToString gave.</summary>

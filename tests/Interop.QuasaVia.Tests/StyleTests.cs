@@ -25,12 +25,16 @@ namespace QuasaVia.Tests
             Assert.True(style.SetPropertyAsString("font", "Serif"));
             Assert.Equal("Serif", style.GetPropertyAsString("font"));
             Assert.Equal("12", style.GetPropertyAsString("size"));
+            Assert.False(style.SetPropertyAsString("size", "large"));
+            Assert.True(style.SetPropertyAsString("size", "12"));
+            Assert.Equal(12.0, style.GetProperty("size"));
 
             var quote = sheet.CreateStyle("character", Name: "Quote");
             var child = new StyleClass();
             Assert.False(child.SetBasedOn("Nothing"));
             Assert.True(child.SetBasedOn("Body"));
             Assert.Same(body, ((IVGStyle)child).BasedOn);
+            Assert.False(body.SetBasedOn("Quote"));
             Assert.True(child.IsPropertyInherited("size"));
             Assert.Equal(12.0, child.GetProperty("size"));
             child.SetProperty("size", 10.0);
@@ -48,10 +52,12 @@ namespace QuasaVia.Tests
 
             sheet.CreateStyle("character", Name: "Plain");
             var plain = new StyleClass();
+            style.SetProperty("scale", 1.0 / 3);
             Assert.False(plain.StringAssign("size=Double:large"));
             Assert.True(plain.StringAssign(style.ToString()));
             Assert.Equal(12.0, plain.GetProperty("size"));
             Assert.Equal("Serif", plain.GetProperty("font"));
+            Assert.Equal(1.0 / 3, plain.GetProperty("scale"));
 
             Assert.True(plain.SetBasedOn("Body"));
             IVGStyle named = style;
@@ -87,6 +93,8 @@ namespace QuasaVia.Tests
             var body = sheet.CreateStyle("paragraph", Name: "Body");
             var quote = sheet.CreateStyle("paragraph", "Body", "Quote");
             var heading = sheet.CreateStyleSet(Name: "Heading");
+            Assert.Null(sheet.CreateStyle("paragraph", Name: "Body"));
+            Assert.Null(sheet.CreateStyle("paragraph", "Nothing", "Note"));
             IVGStyleSheet collections = sheet;
             Assert.Equal(1, collections.Styles.Count);
             Assert.Same(body, collections.Styles.First);
@@ -105,6 +113,12 @@ namespace QuasaVia.Tests
             Assert.Same(heading, ((IVGStyleParagraph)new StyleParagraphClass()).Style);
             Assert.Same(heading, ((IVGStyleFrame)new StyleFrameClass()).Style);
             Assert.Same(heading, ((IVGStyle)new StyleClass()).Frame.Style);
+
+            var replaced = sheet.CreateStyle("paragraph", Name: "Body", ReplaceExisting: true);
+            Assert.Same(replaced, sheet.FindStyle("Body"));
+            Assert.Same(replaced, ((IVGStyle)quote).BasedOn);
+            Assert.True(replaced.Delete());
+            Assert.Null(((IVGStyle)quote).BasedOn);
         }
     }
 }
