@@ -50,6 +50,8 @@ namespace QuasaVia.Host
 
         public void set_Index(int pReturn)
         {
+            if (pReturn < 1 || pReturn > addIns.Items.Count)
+                throw new ArgumentOutOfRangeException(nameof(pReturn));
             addIns.Items.Remove(this);
             addIns.Items.Insert(pReturn - 1, this);
         }

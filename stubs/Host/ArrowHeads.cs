@@ -11,20 +11,29 @@ namespace QuasaVia.Host
     {
         internal readonly List<ArrowHeadObject> Items = new List<ArrowHeadObject>();
 
+        /// <summary>The arrowhead to hold: a copy of one that a collection already holds.</summary>
+        ArrowHeadObject Held(IVGArrowHead arrowHead)
+        {
+            var head = (ArrowHeadObject)arrowHead;
+            return head.ArrowHeads == null ? head : new ArrowHeadObject(head.Name, head.CenterX, head.CenterY, head.LineOffset, head.BaseOutlineScale);
+        }
+
         public ArrowHead Add(ArrowHead ArrowHead) => Add((IVGArrowHead)ArrowHead) as ArrowHead;
         public IVGArrowHead Add(IVGArrowHead ArrowHead)
         {
-            Items.Add((ArrowHeadObject)ArrowHead);
-            ((ArrowHeadObject)ArrowHead).ArrowHeads = this;
-            return ArrowHead;
+            var head = Held(ArrowHead);
+            Items.Add(head);
+            head.ArrowHeads = this;
+            return head;
         }
 
         public ArrowHead Replace(int Index, ArrowHead ArrowHead) => Replace(Index, (IVGArrowHead)ArrowHead) as ArrowHead;
         public IVGArrowHead Replace(int Index, IVGArrowHead ArrowHead)
         {
-            Items[Index - 1] = (ArrowHeadObject)ArrowHead;
-            ((ArrowHeadObject)ArrowHead).ArrowHeads = this;
-            return ArrowHead;
+            var head = Held(ArrowHead);
+            Items[Index - 1] = head;
+            head.ArrowHeads = this;
+            return head;
         }
 
         public void Remove(int Index) => Items.RemoveAt(Index - 1);

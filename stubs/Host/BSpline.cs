@@ -23,8 +23,9 @@ namespace QuasaVia.Host
         public void CopyAssign(IVGBSpline rhs)
         {
             var source = (BSplineObject)rhs;
-            ControlPoints = new BSplineControlPointsObject();
-            ControlPoints.Items.AddRange(source.ControlPoints.Items);
+            var points = new BSplineControlPointsObject();
+            points.Items.AddRange(source.ControlPoints.Items);
+            ControlPoints = points;
             Closed = source.Closed;
         }
 

@@ -72,8 +72,8 @@ namespace QuasaVia.Host
         public VGCore.clrDeviceType DeviceType { get; }
         public clrColorModel ColorModel { get; }
         public bool Selected { get; private set; }
-        public string Manufacturer => Encoding.ASCII.GetString(header, 48, 4);
-        public string DeviceModel => Encoding.ASCII.GetString(header, 52, 4);
+        public string Manufacturer => Encoding.ASCII.GetString(header, 48, 4).TrimEnd('\0');
+        public string DeviceModel => Encoding.ASCII.GetString(header, 52, 4).TrimEnd('\0');
         public string get_Id() => BitConverter.ToString(header, 84, 16).Replace("-", "");
         public bool Installed => profiles.Items.Contains(this);
         public bool Generic => profiles.GenericProfile == this;

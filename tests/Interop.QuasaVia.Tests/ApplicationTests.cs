@@ -47,6 +47,8 @@ namespace QuasaVia.Tests
             hook.set_Index(1);
             Assert.Equal(2, created.get_Index());
             Assert.Equal(1, hook.get_Index());
+            Assert.ThrowsAny<System.Exception>(() => hook.set_Index(3));
+            Assert.Equal(1, hook.get_Index());
             hook.set_Filter(hook.get_Filter() | cdrAddinFilter.cdrAddinFilterExecute);
             Assert.Equal(cdrAddinFilter.cdrAddinFilterExecute, every.get_Filter() & cdrAddinFilter.cdrAddinFilterExecute);
 

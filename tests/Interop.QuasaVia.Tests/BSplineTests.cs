@@ -21,6 +21,7 @@ namespace QuasaVia.Tests
 
             var copy = new BSplineClass();
             copy.CopyAssign(spline.GetCopy());
+            copy.CopyAssign((BSpline)copy);
             IVGBSpline copied = copy;
             Assert.True(copied.Closed);
             Assert.Equal(points, ((BSplineControlPointsObject)copied.ControlPoints).Items);

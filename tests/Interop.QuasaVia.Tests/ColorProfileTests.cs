@@ -19,7 +19,7 @@ namespace QuasaVia.Tests
         {
             var header = new byte[128];
             Encoding.ASCII.GetBytes(deviceClass + colorSpace).CopyTo(header, 12);
-            Encoding.ASCII.GetBytes("QVIAPRO1").CopyTo(header, 48);
+            Encoding.ASCII.GetBytes("QVIAPRO").CopyTo(header, 48);
             header[99] = 0xAB;
             var path = Path.Combine(Path.GetTempPath(), name + ".icc");
             File.WriteAllBytes(path, header);
@@ -51,7 +51,7 @@ namespace QuasaVia.Tests
             Assert.Equal("QuasaVia monitor", selected.Name);
             Assert.Equal(monitorFile, selected.FileName);
             Assert.Equal(VGCore.clrDeviceType.clrDeviceDisplay, selected.DeviceType);
-            Assert.Equal(new[] { "QVIA", "PRO1", new string('0', 30) + "AB" }, new[] { selected.Manufacturer, selected.DeviceModel, monitor.get_Id() });
+            Assert.Equal(new[] { "QVIA", "PRO", new string('0', 30) + "AB" }, new[] { selected.Manufacturer, selected.DeviceModel, monitor.get_Id() });
             Assert.True(selected.Installed);
             Assert.False(press.Selected);
             Assert.True(monitor.IsSame(vg[count + 1]));

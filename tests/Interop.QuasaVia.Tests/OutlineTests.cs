@@ -68,6 +68,10 @@ namespace QuasaVia.Tests
             Assert.Equal(count + 1, read.Count);
             Assert.Same(barb, read[count + 1]);
             Assert.Equal(count + 1, geometry.Index);
+            var added = read.Add(read[count + 1]);
+            Assert.Equal(count + 2, added.Index);
+            added.Name = "Barb";
+            Assert.Equal("Barbed", barb.Name);
         }
 
         [Fact]
