@@ -68,6 +68,8 @@ namespace QuasaVia.Host
 
         int[] Components(cdrColorType model)
         {
+            if (model == type)
+                return values;
             var rgb = ToRGB();
             int high = rgb.Max(), low = rgb.Min();
             switch (model)

@@ -38,11 +38,11 @@ namespace QuasaVia.Host
         public bool Default { get; private set; }
         public void SaveAs(string FileName, string Name, cdrPaletteVersion Version) => SaveAs(FileName, Name, (VGCore.cdrPaletteVersion)Version);
 
-        /// <summary>Writes the palette to the file and makes it the palette's file and name (Version: no job reads it).</summary>
+        /// <summary>Writes the palette to the file and makes it the palette's file and name, if given (Version: no job reads it).</summary>
         public void SaveAs(string FileName, string Name, VGCore.cdrPaletteVersion Version)
         {
             this.FileName = FileName;
-            this.Name = Name;
+            this.Name = Name ?? this.Name;
             Save();
         }
 

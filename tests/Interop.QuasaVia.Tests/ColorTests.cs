@@ -42,6 +42,8 @@ namespace QuasaVia.Tests
             Assert.Equal(0, ((IVGColor)kept).RGBBlue);
             vg.CMYKBlack = 50;
             Assert.Equal(new[] { 0, 0, 96, 50 }, new[] { vg.CMYKCyan, vg.CMYKMagenta, vg.CMYKYellow, vg.CMYKBlack });
+            vg.CMYKAssign(20, 20, 20, 0);
+            Assert.Equal(new[] { 20, 20, 20, 0 }, new[] { vg.CMYKCyan, vg.CMYKMagenta, vg.CMYKYellow, vg.CMYKBlack });
             Assert.True(vg.IsCMYK);
 
             IVGColor sky = new ColorClass();

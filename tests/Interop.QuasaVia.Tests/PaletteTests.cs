@@ -65,6 +65,8 @@ namespace QuasaVia.Tests
             vg.RemoveColor(3);
             vg.Save();
             Assert.Equal(3, File.ReadAllLines(file).Length);
+            vg.SaveAs(file);
+            Assert.Equal("Saved", File.ReadAllLines(file)[0]);
             vg.Open();
             Assert.True(vg.IsOpen);
             vg.Close();
