@@ -135,13 +135,13 @@ namespace QuasaVia.Host
         public IVGShape First => Items.First();
         public IVGShape Last => Items.Last();
 
-        /// <summary>Finds by name only: no job uses the type, static ID, recursion or query.</summary>
-        public Shape FindShape(string Name, cdrShapeType Type, int StaticID, bool Recursive, string Query) => Items.Find(shape => shape.Name == Name);
-        public IVGShape FindShape(string Name, VGCore.cdrShapeType Type, int StaticID, bool Recursive, string Query) => Items.Find(shape => shape.Name == Name);
+        /// <summary>Finds by name only, any shape when none is given: no job uses the type, static ID, recursion or query.</summary>
+        public Shape FindShape(string Name, cdrShapeType Type, int StaticID, bool Recursive, string Query) => Items.Find(shape => string.IsNullOrEmpty(Name) || shape.Name == Name);
+        public IVGShape FindShape(string Name, VGCore.cdrShapeType Type, int StaticID, bool Recursive, string Query) => Items.Find(shape => string.IsNullOrEmpty(Name) || shape.Name == Name);
         public ShapeRange All() => new ShapeRangeObject(Items);
         IVGShapeRange IVGShapes.All() => new ShapeRangeObject(Items);
-        public ShapeRange FindShapes(string Name, cdrShapeType Type, bool Recursive, string Query) => new ShapeRangeObject(Items.FindAll(shape => shape.Name == Name));
-        public IVGShapeRange FindShapes(string Name, VGCore.cdrShapeType Type, bool Recursive, string Query) => new ShapeRangeObject(Items.FindAll(shape => shape.Name == Name));
+        public ShapeRange FindShapes(string Name, cdrShapeType Type, bool Recursive, string Query) => new ShapeRangeObject(Items.FindAll(shape => string.IsNullOrEmpty(Name) || shape.Name == Name));
+        public IVGShapeRange FindShapes(string Name, VGCore.cdrShapeType Type, bool Recursive, string Query) => new ShapeRangeObject(Items.FindAll(shape => string.IsNullOrEmpty(Name) || shape.Name == Name));
 
         public IEnumerator GetEnumerator() => throw new NotImplementedException();
         public ShapeRange Range(ref object[] IndexArray) => throw new NotImplementedException();

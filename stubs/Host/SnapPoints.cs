@@ -98,6 +98,8 @@ namespace QuasaVia.Host
 
         public void SetPosition(double PositionX, double PositionY)
         {
+            if (!IsMovable)
+                return;
             this.PositionX = PositionX;
             this.PositionY = PositionY;
         }

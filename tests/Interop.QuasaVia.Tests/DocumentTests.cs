@@ -99,6 +99,8 @@ namespace QuasaVia.Tests
             Assert.Equal(new[] { vg.First, square }, ((ShapeRangeObject)shapes.All()).Shapes);
             Assert.Equal(new[] { square }, ((ShapeRangeObject)shapes.FindShapes("Square", cdrShapeType.cdrNoShape)).Shapes);
             Assert.Empty(((ShapeRangeObject)vg.FindShapes("Triangle")).Shapes);
+            Assert.Equal(new[] { vg.First, square }, ((ShapeRangeObject)vg.FindShapes()).Shapes);
+            Assert.Same(vg.First, vg.FindShape());
         }
 
         [Fact]
@@ -153,6 +155,8 @@ namespace QuasaVia.Tests
             IVGSnapPoints all = points;
             IVGSnapPoint box = new SnapPointClass();
             Assert.Equal(new[] { true, false, false, false, true, true }, new[] { box.IsSelectable, box.IsDeletable, box.IsMovable, box.CanChangeDirection, position.IsDeletable, position.CanChangeDirection });
+            box.Move(5, 5);
+            Assert.Equal(new[] { 50, 20.0 }, new[] { box.PositionX, box.PositionY });
             box.Selected = true;
             point.CreateSelection();
             Assert.Equal(new[] { false, true }, new[] { box.Selected, position.Selected });
