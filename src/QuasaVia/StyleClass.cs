@@ -5,12 +5,6 @@ namespace QuasaVia
     using System.Runtime.InteropServices;
 	using VGCore;
 
-    [ComImport, Guid("716200B7-E2D3-6894-439C-2598D1947150"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class StyleCharacterClass : IDrawStyleCharacter, StyleCharacter, IVGStyleCharacter
-    {
-        extern IVGStyle IVGStyleCharacter.Style { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-    }
-
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("716200B2-E2D3-6894-439C-2598D1947150"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class StyleClass : IDrawStyle, Style, IVGStyle
     {
@@ -82,17 +76,5 @@ namespace QuasaVia
         extern bool IVGStyle.SetBasedOn([In, MarshalAs(UnmanagedType.BStr)] string NewParent);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern bool IVGStyle.Delete();
-    }
-
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("716200B9-E2D3-6894-439C-2598D1947150")]
-    public class StyleFrameClass : IDrawStyleFrame, StyleFrame, IVGStyleFrame
-    {
-        extern IVGStyle IVGStyleFrame.Style { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-    }
-
-    [ComImport, Guid("716200B8-E2D3-6894-439C-2598D1947150"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-    public class StyleParagraphClass : IDrawStyleParagraph, StyleParagraph, IVGStyleParagraph
-    {
-        extern IVGStyle IVGStyleParagraph.Style { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }
