@@ -29,11 +29,11 @@ namespace QuasaVia
         public virtual extern IVGAddinHook Attach([In] VGCore.cdrAddinFilter Filter, [In][Optional][MarshalAs(UnmanagedType.BStr)] string ExecuteCommandPrompt);
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         public virtual extern void Detach([In][MarshalAs(UnmanagedType.Interface)] IVGAddinHook pAddinHook);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(6)]
-        [TypeLibFunc(0x41)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         public virtual extern void DetachAll();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Execute();

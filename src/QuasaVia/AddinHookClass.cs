@@ -25,14 +25,14 @@ namespace QuasaVia
         public virtual extern VGCore.cdrAddinFilter get_Filter();
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         public virtual extern void set_Filter([In] VGCore.cdrAddinFilter pReturn);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(4)]
         public virtual extern int get_Index();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(4)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         public virtual extern void set_Index([In] int pReturn);
     }
 }

@@ -90,10 +90,10 @@ namespace QuasaVia
         extern bool IVGArrowHeadOptions.FlipVerical
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [TypeLibFunc((short)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [TypeLibFunc((short)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }

@@ -3,7 +3,7 @@ namespace QuasaVia{
 	/// <summary>
 	/// Enum clrCompPrnCalibration
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((short) ((int) System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public enum clrCompPrnCalibration
 	{
 		/// <summary>
@@ -28,32 +28,27 @@ namespace QuasaVia{
 		/// <summary>
 		/// Enum constant for clrMonitor
 		/// </summary>
-		[System.Runtime.InteropServices.TypeLibVar((short) (( (int)
-			System.Runtime.InteropServices.TypeLibVarFlags.FHidden) )) ]
+		[System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		clrMonitor = 0,
 		/// <summary>
 		/// Enum constant for clrCompositePrinter
 		/// </summary>
-		[System.Runtime.InteropServices.TypeLibVar((short) (( (int)
-			System.Runtime.InteropServices.TypeLibVarFlags.FHidden) )) ]
+		[System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		clrCompositePrinter = 1,
 		/// <summary>
 		/// Enum constant for clrSeparationPrinter
 		/// </summary>
-		[System.Runtime.InteropServices.TypeLibVar((short) (( (int)
-			System.Runtime.InteropServices.TypeLibVarFlags.FHidden) )) ]
+		[System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		clrSeparationPrinter = 2,
 		/// <summary>
 		/// Enum constant for clrScanner
 		/// </summary>
-		[System.Runtime.InteropServices.TypeLibVar((short) (( (int)
-			System.Runtime.InteropServices.TypeLibVarFlags.FHidden) )) ]
+		[System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		clrScanner = 3,
 		/// <summary>
 		/// Enum constant for clrInternalRGB
 		/// </summary>
-		[System.Runtime.InteropServices.TypeLibVar((short) (( (int)
-			System.Runtime.InteropServices.TypeLibVarFlags.FHidden) )) ]
+		[System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		clrInternalRGB = 4,
 		/// <summary>
 		/// Enum constant for clrDeviceAll
@@ -80,7 +75,7 @@ namespace QuasaVia{
 	/// <summary>
 	/// Enum clrExportColorCorrection
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((short) ((int) System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public enum clrExportColorCorrection
 	{
 		/// <summary>
@@ -100,7 +95,7 @@ namespace QuasaVia{
 	/// <summary>
 	/// Enum clrImportColorCorrection
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((short) ((int) System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public enum clrImportColorCorrection
 	{
 		/// <summary>
@@ -120,7 +115,7 @@ namespace QuasaVia{
 	/// <summary>
 	/// Enum clrMonitorCalibration
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((short) ((int) System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public enum clrMonitorCalibration
 	{
 		/// <summary>
@@ -149,7 +144,7 @@ namespace QuasaVia{
 		/// <summary>
 		/// Enum constant for clrRenderAutomatic
 		/// </summary>
-		[System.Runtime.InteropServices.TypeLibVar((short) 64)]
+		[System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		clrRenderAutomatic = 0,
 		/// <summary>
 		/// Enum constant for clrRenderSaturation

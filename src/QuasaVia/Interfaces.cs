@@ -225,7 +225,7 @@ namespace QuasaVia
         [return: MarshalAs(UnmanagedType.Interface)]
         ShapeRange AllExcluding([In] ref object[] IndexArray);
         [return: MarshalAs(UnmanagedType.Interface)]
-        Shape FindShape([MarshalAs(UnmanagedType.BStr), In, Optional] string Name, [In, Optional, DefaultParameterValue(cdrShapeType.cdrNoShape)] cdrShapeType Type, [In, Optional, DefaultParameterValue((int)0)] int StaticID, [In, Optional, DefaultParameterValue(true)] bool Recursive, [MarshalAs(UnmanagedType.BStr), In, Optional] string Query);
+        Shape FindShape([MarshalAs(UnmanagedType.BStr), In, Optional] string Name, [In, Optional, DefaultParameterValue(cdrShapeType.cdrNoShape)] cdrShapeType Type, [In, Optional, DefaultParameterValue(0)] int StaticID, [In, Optional, DefaultParameterValue(true)] bool Recursive, [MarshalAs(UnmanagedType.BStr), In, Optional] string Query);
         [return: MarshalAs(UnmanagedType.Interface)]
         ShapeRange FindShapes([MarshalAs(UnmanagedType.BStr), In, Optional] string Name, [In, Optional, DefaultParameterValue(cdrShapeType.cdrNoShape)] cdrShapeType Type, [In, Optional, DefaultParameterValue(true)] bool Recursive, [MarshalAs(UnmanagedType.BStr), In, Optional] string Query);
     }

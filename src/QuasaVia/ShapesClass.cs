@@ -12,7 +12,7 @@ namespace QuasaVia;
 public class ShapesClass : IDrawShapes, Shapes, VGCore.IVGShapes, IEnumerable
 {
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [DispId(unchecked((int)0xFFFFFFFC)/*-4*/)]
+    [DispId(-4)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern IEnumerator GetEnumerator();
 
@@ -34,7 +34,7 @@ public class ShapesClass : IDrawShapes, Shapes, VGCore.IVGShapes, IEnumerable
     [return: MarshalAs(UnmanagedType.Interface)]
     [DispId(0x60020008)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern Shape FindShape([MarshalAs(UnmanagedType.BStr)][In][Optional()] string Name, [In][Optional][DefaultParameterValue(cdrShapeType.cdrNoShape)] cdrShapeType Type, [In][Optional][DefaultParameterValue((int)0)] int StaticID, [In][Optional][DefaultParameterValue(true)] bool Recursive, [MarshalAs(UnmanagedType.BStr)][In][Optional()] string Query);
+    public virtual extern Shape FindShape([MarshalAs(UnmanagedType.BStr)][In][Optional()] string Name, [In][Optional][DefaultParameterValue(cdrShapeType.cdrNoShape)] cdrShapeType Type, [In][Optional][DefaultParameterValue(0)] int StaticID, [In][Optional][DefaultParameterValue(true)] bool Recursive, [MarshalAs(UnmanagedType.BStr)][In][Optional()] string Query);
 
     [return: MarshalAs(UnmanagedType.Interface)]
     [DispId(0x60020009)]
@@ -86,7 +86,7 @@ public class ShapesClass : IDrawShapes, Shapes, VGCore.IVGShapes, IEnumerable
 
     [return: MarshalAs(UnmanagedType.Interface)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern VGCore.IVGShape FindShape([MarshalAs(UnmanagedType.BStr)][In][Optional()] string Name, [In][Optional][DefaultParameterValue(VGCore.cdrShapeType.cdrNoShape)] VGCore.cdrShapeType Type, [In][Optional][DefaultParameterValue((int)0)] int StaticID, [In][Optional][DefaultParameterValue(true)] bool Recursive, [MarshalAs(UnmanagedType.BStr)][In][Optional()] string Query);
+    public virtual extern VGCore.IVGShape FindShape([MarshalAs(UnmanagedType.BStr)][In][Optional()] string Name, [In][Optional][DefaultParameterValue(VGCore.cdrShapeType.cdrNoShape)] VGCore.cdrShapeType Type, [In][Optional][DefaultParameterValue(0)] int StaticID, [In][Optional][DefaultParameterValue(true)] bool Recursive, [MarshalAs(UnmanagedType.BStr)][In][Optional()] string Query);
 
     [return: MarshalAs(UnmanagedType.Interface)]
     [MethodImpl(MethodImplOptions.InternalCall)]

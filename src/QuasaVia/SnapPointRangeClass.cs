@@ -11,53 +11,53 @@ namespace QuasaVia;
 [ComImport()]
 public class SnapPointRangeClass : IDrawSnapPointRange, SnapPointRange, VGCore.IVGSnapPointRange, IEnumerable
 {
-    [DispId(unchecked(0x60020002))]
+    [DispId(0x60020002)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Move([In] double OffsetX, [In] double OffsetY);
 
-    [DispId(unchecked(0x60020003))]
+    [DispId(0x60020003)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Delete();
 
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [DispId(unchecked((int)0xFFFFFFFC)/*-4*/)]
+    [DispId(-4)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern IEnumerator GetEnumerator();
 
-    [DispId(unchecked((int)0x60020005))]
+    [DispId(0x60020005)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern bool Add([MarshalAs(UnmanagedType.Interface)][In] SnapPoint SnapPoint);
 
-    [DispId(unchecked((int)0x60020006))]
+    [DispId(0x60020006)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern bool Remove([In] int Index);
 
-    [DispId(unchecked((int)0x60020007))]
+    [DispId(0x60020007)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern bool RemoveByReference([MarshalAs(UnmanagedType.BStr)][In] string ReferenceData);
 
     [return: MarshalAs(UnmanagedType.Interface)]
-    [DispId(unchecked((int)0x60020008))]
+    [DispId(0x60020008)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern SnapPoint Find([MarshalAs(UnmanagedType.BStr)][In] string ReferenceData);
 
-    [DispId(unchecked((int)0x60020009))]
+    [DispId(0x60020009)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void CreateSelection();
 
-    [DispId(unchecked((int)0x6002000A))]
+    [DispId(0x6002000A)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void AddToSelection();
 
-    [DispId(unchecked((int)0x6002000B))]
+    [DispId(0x6002000B)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void RemoveFromSelection();
 
-    [DispId(unchecked((int)0x6002000C))]
+    [DispId(0x6002000C)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void ChangeDirection([In][Optional][DefaultParameterValue((double)-9999)] double Direction, [In][Optional][DefaultParameterValue(cdrTriState.cdrUndefined)] cdrTriState UsesDirection);
 
-    [DispId(unchecked((int)0x6002000D))]
+    [DispId(0x6002000D)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void SetAutoSnap([In] bool AutoSnap);
 

@@ -408,7 +408,7 @@ namespace VGCore
         [return: MarshalAs(UnmanagedType.Interface)]
         IVGShapeRange AllExcluding([In] ref object[] IndexArray);
         [return: MarshalAs(UnmanagedType.Interface)]
-        IVGShape FindShape([MarshalAs(UnmanagedType.BStr), In, Optional] string Name, [In, Optional, DefaultParameterValue(cdrShapeType.cdrNoShape)] cdrShapeType Type, [In, Optional, DefaultParameterValue((int)0)] int StaticID, [In, Optional, DefaultParameterValue(true)] bool Recursive, [MarshalAs(UnmanagedType.BStr), In, Optional] string Query);
+        IVGShape FindShape([MarshalAs(UnmanagedType.BStr), In, Optional] string Name, [In, Optional, DefaultParameterValue(cdrShapeType.cdrNoShape)] cdrShapeType Type, [In, Optional, DefaultParameterValue(0)] int StaticID, [In, Optional, DefaultParameterValue(true)] bool Recursive, [MarshalAs(UnmanagedType.BStr), In, Optional] string Query);
         [return: MarshalAs(UnmanagedType.Interface)]
         IVGShapeRange FindShapes([MarshalAs(UnmanagedType.BStr), In, Optional] string Name, [In, Optional, DefaultParameterValue(cdrShapeType.cdrNoShape)] cdrShapeType Type, [In, Optional, DefaultParameterValue(true)] bool Recursive, [MarshalAs(UnmanagedType.BStr), In, Optional] string Query);
         IVGShape First { [return: MarshalAs(UnmanagedType.Interface)] get; }
