@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 using VGCore;
-using QuasaVia;
 
 
 [TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -135,7 +135,7 @@ namespace QuasaVia.Host
         public IVGShape First => Items.First();
         public IVGShape Last => Items.Last();
 
-        /// <summary>Finds by name only, any shape when none is given: no job uses the type, static ID, recursion or query.</summary>
+        /// <summary>Finds by name only, any shape when none is given; the type, static ID, recursion and query are not used.</summary>
         public Shape FindShape(string Name, cdrShapeType Type, int StaticID, bool Recursive, string Query) => Items.Find(shape => string.IsNullOrEmpty(Name) || shape.Name == Name);
         public IVGShape FindShape(string Name, VGCore.cdrShapeType Type, int StaticID, bool Recursive, string Query) => Items.Find(shape => string.IsNullOrEmpty(Name) || shape.Name == Name);
         public ShapeRange All() => new ShapeRangeObject(Items);

@@ -38,7 +38,7 @@ namespace QuasaVia.Host
         public bool Default { get; private set; }
         public void SaveAs(string FileName, string Name, cdrPaletteVersion Version) => SaveAs(FileName, Name, (VGCore.cdrPaletteVersion)Version);
 
-        /// <summary>Writes the palette to the file and makes it the palette's file and name, if given (Version: no job reads it).</summary>
+        /// <summary>Writes the palette to the file and makes it the palette's file and name, if given (the version is not used).</summary>
         public void SaveAs(string FileName, string Name, VGCore.cdrPaletteVersion Version)
         {
             this.FileName = FileName;

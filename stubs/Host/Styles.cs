@@ -53,7 +53,7 @@ namespace QuasaVia.Host
         public Styles CreateStyleSetFromTextRange(TextRange TextRange, string Name, bool ReplaceExisting) => throw new NotImplementedException();
 
         /// <summary>Writes the styles and/or style sets, a line each: kind, category, name, BasedOn's name and own
-        /// properties (as ToString gives them), tab-separated. ObjectDefaults, ColorStyles: no job uses them.</summary>
+        /// properties (as ToString gives them), tab-separated. ObjectDefaults and ColorStyles are not used.</summary>
         public bool Export(string FileName, bool Styles, bool StyleSets, bool ObjectDefaults, bool ColorStyles)
         {
             try
